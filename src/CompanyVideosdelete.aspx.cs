@@ -13,10 +13,10 @@ using System.Web.SessionState;
 public class CompanyVideosdelete : AspNetMaker9_Travel_System_Centralized, IRequiresSessionState {
 	public cCompanyVideos_delete CompanyVideos_delete;
 	protected System.Web.Profile.DefaultProfile Profile {
-		get { return (System.Web.Profile.DefaultProfile) ((System.Web.UI.Page) this).Context.Profile; }
+		get { return (System.Web.Profile.DefaultProfile) this.Context.Profile; }
 	}
 	protected System.Web.HttpApplication ApplicationInstance {
-		get { return ((System.Web.UI.Page) this).Context.ApplicationInstance; }
+		get { return this.Context.ApplicationInstance; }
 	}
 	protected void Page_Load(object sender, System.EventArgs e)
 	{
