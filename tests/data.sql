@@ -1,0 +1,20 @@
+-- Rows of the login and delete page tests (after db/schema.sql and db/seed.sql; the administrator is UserID 1)
+INSERT INTO [dbo].[Users] ([FullName], [Username], [Password], [UserLevel]) VALUES (N'Eddie Editor', N'editor', N'editor', 1);
+INSERT INTO [dbo].[Users] ([AgentID], [CompanyID], [FullName], [JobTitle], [Email], [Mobile], [Username], [Password], [UserLevel], [UserTypeID]) VALUES (1, 1, N'Dana Delete', N'Clerk', N'dana@mail.test', N'0500000001', N'dana', N'dana', 0, 1);
+INSERT INTO [dbo].[Users] ([AgentID], [CompanyID], [FullName], [JobTitle], [Email], [Mobile], [Username], [Password], [UserLevel], [UserTypeID]) VALUES (1, 1, N'Omar Delete', N'Clerk', N'omar@mail.test', N'0500000002', N'omar', N'omar', 0, 1);
+INSERT INTO [dbo].[Users] ([FullName], [Username], [Password], [UserLevel]) VALUES (N'Kept User', N'kept', N'kept', 0);
+INSERT INTO [dbo].[CompanyVideos] ([CompanyID], [TypeID], [LanguageID], [VideoURL], [Sort], [Show], [UserID_Add], [Date_Add]) VALUES (1, 1, 1, N'https://videos.test/one', 1, 1, 1, '2026-01-02 03:04:05');
+INSERT INTO [dbo].[CompanyVideos] ([CompanyID], [TypeID], [LanguageID], [VideoURL], [Sort], [Show], [UserID_Add], [Date_Add]) VALUES (1, 2, 2, N'https://videos.test/two', 2, 0, 1, '2026-01-03 03:04:05');
+INSERT INTO [dbo].[CompanyVideos] ([CompanyID], [TypeID], [LanguageID], [VideoURL], [Sort], [Show]) VALUES (1, 1, 1, N'https://videos.test/three', 3, 1);
+INSERT INTO [dbo].[ClientContactType] ([TypeName], [Sort], [Show]) VALUES (N'Phone', 1, 1);
+INSERT INTO [dbo].[ClientContactType] ([TypeName], [Sort], [Show]) VALUES (N'Fax', 2, 0);
+INSERT INTO [dbo].[ClientContactType] ([TypeName], [Sort], [Show]) VALUES (N'Email', 3, 1);
+INSERT INTO [dbo].[AgentsDictionary] ([AgentID], [AgentName], [LanguageID], [UserID_Add], [Date_Add]) VALUES (1, N'Agent English Name', 1, 1, '2026-02-01 10:00:00');
+INSERT INTO [dbo].[AgentsDictionary] ([AgentID], [AgentName], [LanguageID], [UserID_Add], [Date_Add]) VALUES (1, N'Agent Arabic Name', 2, 1, '2026-02-02 10:00:00');
+INSERT INTO [dbo].[AgentsDictionary] ([AgentID], [AgentName], [LanguageID]) VALUES (1, N'Agent Kept Name', 1);
+INSERT INTO [dbo].[CompanyAwards] ([CompanyID], [Name_Unused], [Domain], [Sort], [Show]) VALUES (1, N'Best Agency Award', N'agency.test', 1, 1);
+INSERT INTO [dbo].[CompanyAwards] ([CompanyID], [Name_Unused], [Domain], [Sort], [Show]) VALUES (1, N'Service Award', N'service.test', 2, 0);
+INSERT INTO [dbo].[CompanyAwards] ([CompanyID], [Name_Unused], [Sort], [Show]) VALUES (1, N'Kept Award', 3, 1);
+INSERT INTO [dbo].[ClientCompany] ([CompanyID], [Date_Add]) VALUES (1, '2026-03-04 05:06:07');
+INSERT INTO [dbo].[ClientCompany] ([CompanyID], [Date_Add]) VALUES (1, '2026-03-05 05:06:07');
+INSERT INTO [dbo].[ClientCompany] ([CompanyID], [Date_Add]) VALUES (1, '2026-03-06 05:06:07');
