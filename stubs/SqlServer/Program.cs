@@ -4,7 +4,6 @@
 using System.Globalization;
 using System.Net;
 using System.Net.Sockets;
-using System.Numerics;
 using System.Text;
 using Microsoft.Data.Sqlite;
 
@@ -75,7 +74,7 @@ sealed class W
     }
 }
 
-/// <summary>Little-endian reader over a client message (RPC parameters).</summary>
+/// <summary>Little-endian reader over a client message (transaction requests).</summary>
 sealed class R(byte[] b, int pos)
 {
     public int Pos = pos;
@@ -83,70 +82,7 @@ sealed class R(byte[] b, int pos)
     public int U8() => b[Pos++];
     public int U16() => (int)I(2);
     public long I(int n) { long v = 0; for (int i = 0; i < n; i++) v |= (long)b[Pos + i] << 8 * i; Pos += n; return v; }
-    public byte[] Take(int n) { var x = b[Pos..(Pos + n)]; Pos += n; return x; }
-    public string Str(int chars) => Encoding.Unicode.GetString(Take(chars * 2));
-
-    static readonly Dictionary<int, (char, int)> Fixed = new()
-    {
-        [0x30] = ('i', 1), [0x32] = ('b', 1), [0x34] = ('i', 2), [0x38] = ('i', 4), [0x7F] = ('i', 8), [0x3B] = ('f', 4),
-        [0x3E] = ('f', 8), [0x3D] = ('d', 8), [0x3A] = ('d', 4), [0x3C] = ('m', 8), [0x7A] = ('m', 4), [0x1F] = ('n', 0),
-    };
-    static readonly Dictionary<int, char> ByteLen = new() { [0x26] = 'i', [0x68] = 'b', [0x6D] = 'f', [0x6F] = 'd', [0x6E] = 'm', [0x24] = 'g' };
-
-    /// <summary>Reads a parameter's TYPE_INFO and value; gives a value SQLite can bind.</summary>
-    public object Value()
-    {
-        int t = U8(), n;
-        if (Fixed.TryGetValue(t, out var f)) return Scalar(f.Item1, f.Item2);
-        if (ByteLen.TryGetValue(t, out var k)) { U8(); n = U8(); return n == 0 ? null : Scalar(k, n); }
-        if (t is 0x6A or 0x6C) // decimal, numeric
-        {
-            U8(); U8(); int scale = U8(); n = U8();
-            if (n == 0) return null;
-            int sign = U8();
-            var mag = new BigInteger(Take(n - 1), isUnsigned: true);
-            return (sign == 1 ? 1 : -1) * (double)mag / Math.Pow(10, scale);
-        }
-        bool chars = t is 0xE7 or 0xA7 or 0xEF or 0xAF or 0x63 or 0x23, unicode = t is 0xE7 or 0xEF or 0x63;
-        byte[] data;
-        if (t is 0xE7 or 0xA7 or 0xEF or 0xAF or 0xA5 or 0xAD)
-        {
-            int max = U16();
-            if (chars) Take(5);
-            if (max == 0xFFFF)
-            {
-                if (I(8) == -1) return null;
-                var ms = new MemoryStream();
-                while ((n = (int)I(4)) != 0) ms.Write(Take(n));
-                data = ms.ToArray();
-            }
-            else { n = U16(); if (n == 0xFFFF) return null; data = Take(n); }
-        }
-        else if (t is 0x63 or 0x23 or 0x22) // ntext, text, image
-        {
-            I(4);
-            if (chars) Take(5);
-            long len = I(4);
-            if (len == 0xFFFFFFFF) return null;
-            data = Take((int)len);
-        }
-        else throw new NotSupportedException($"parameter type 0x{t:X2} is not supported by the SQL Server stand-in");
-        return !chars ? data : unicode ? Encoding.Unicode.GetString(data) : Encoding.Latin1.GetString(data);
-    }
-
-    object Scalar(char k, int n) => k switch
-    {
-        'n' => null,
-        'b' => U8() != 0 ? 1L : 0L,
-        'i' => n == 1 ? I(1) : n == 2 ? (short)I(2) : n == 4 ? (int)I(4) : I(8),
-        'f' => n == 4 ? BitConverter.Int32BitsToSingle((int)I(4)) : BitConverter.Int64BitsToDouble(I(8)),
-        'm' => n == 4 ? (int)I(4) / 10000.0 : (double)(((long)(int)I(4) << 32) | I(4)) / 10000.0,
-        'g' => new Guid(Take(16)).ToString(),
-        _ => Date(n == 4 ? new DateTime(1900, 1, 1).AddDays(I(2)).AddMinutes(I(2))
-                         : new DateTime(1900, 1, 1).AddDays((int)I(4)).AddMilliseconds(Math.Round(I(4) * 10 / 3.0))),
-    };
-
-    static string Date(DateTime d) => d.ToString(d.Millisecond == 0 ? "yyyy-MM-dd HH:mm:ss" : "yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture);
+    public string Str(int chars) { Pos += chars * 2; return Encoding.Unicode.GetString(b, Pos - chars * 2, chars * 2); }
 }
 
 /// <summary>One client connection: reads TDS messages, answers them.</summary>
@@ -238,7 +174,7 @@ sealed class Session(TcpClient client)
             case 6: // attention: everything was already sent
                 w.Done(0xFD, 0x20, 0, 0);
                 return 0;
-            case 1 or 3 or 14:
+            case 1 or 14:
                 if (db == null) { w.Error("not logged in"); w.Done(0xFD, 2, 0, 0); return 0; }
                 if ((status & 0x18) != 0) // reset connection (sp_reset_connection)
                 {
@@ -249,8 +185,7 @@ sealed class Session(TcpClient client)
                 if (o < 4 || o > p.Length) o = 0;
                 try
                 {
-                    if (type == 1) Batch(Encoding.Unicode.GetString(p, o, p.Length - o), null, w, false);
-                    else if (type == 3) Rpc(new R(p, o), w);
+                    if (type == 1) Batch(Encoding.Unicode.GetString(p, o, p.Length - o), w);
                     else Transaction(new R(p, o), w);
                 }
                 catch (Exception e) when (e is not IOException)
@@ -288,80 +223,46 @@ sealed class Session(TcpClient client)
         return size;
     }
 
-    /// <summary>Runs the statements of a batch; inside an RPC the DONE tokens are DONEINPROC.</summary>
-    bool Batch(string sql, Dictionary<string, object> prm, W w, bool rpc)
+    /// <summary>Runs the statements of a batch.</summary>
+    void Batch(string sql, W w)
     {
         var stmts = TSql.Split(sql);
         for (int i = 0; i < stmts.Count; i++)
         {
-            var r = db.Run(stmts[i], prm);
+            var r = db.Run(stmts[i]);
             if (r.Error != null)
             {
                 Console.Error.WriteLine("SQL error: " + r.Error + "\n  in: " + stmts[i]);
                 w.Error(r.Error);
-                if (!rpc) w.Done(0xFD, 2, 0, 0);
-                return false;
+                w.Done(0xFD, 2, 0, 0);
+                return;
             }
             if (r.Cols != null)
             {
                 Meta(w, r.Cols);
                 foreach (var row in r.Rows) Row(w, r.Cols, row);
             }
-            bool more = rpc || i < stmts.Count - 1;
-            w.Done(rpc ? 0xFF : 0xFD, (more ? 1 : 0) | (r.Count >= 0 ? 0x10 : 0), r.Cmd, Math.Max(r.Count, 0));
+            w.Done(0xFD, (i < stmts.Count - 1 ? 1 : 0) | (r.Count >= 0 ? 0x10 : 0), r.Cmd, Math.Max(r.Count, 0));
         }
-        if (stmts.Count == 0 && !rpc) w.Done(0xFD, 0, 0, 0);
-        return true;
+        if (stmts.Count == 0) w.Done(0xFD, 0, 0, 0);
     }
 
-    /// <summary>RPC: only sp_executesql (what SqlCommand sends when it has parameters).</summary>
-    void Rpc(R r, W w)
-    {
-        int nl = r.U16();
-        string proc = nl == 0xFFFF ? (r.U16() == 10 ? "sp_executesql" : "procedure id") : r.Str(nl);
-        r.U16(); // option flags
-        var args = new List<(string Name, object Value)>();
-        while (r.More && r.U8() is int len && len != 0x80 && len != 0xFF)
-        {
-            string name = r.Str(len);
-            r.U8(); // status flags
-            args.Add((name, r.Value()));
-        }
-        bool ok = false;
-        if (!proc.EndsWith("sp_executesql", StringComparison.OrdinalIgnoreCase) || args.Count == 0 || args[0].Value is not string sql)
-            w.Error("stored procedure " + proc + " is not supported by the SQL Server stand-in");
-        else
-        {
-            var prm = new Dictionary<string, object>();
-            foreach (var a in args.Skip(2)) prm[a.Name] = a.Value;
-            if (ok = Batch(sql, prm, w, true)) w.B(0x79).I32(0);
-        }
-        w.Done(0xFE, ok ? 0 : 2, 0, 0);
-    }
-
-    /// <summary>Transaction manager requests: SqlConnection.BeginTransaction, Commit, Rollback, Save.</summary>
+    /// <summary>Transaction manager requests: SqlConnection.BeginTransaction, Commit, Rollback.</summary>
     void Transaction(R r, W w)
     {
         int req = r.U16();
         if (req == 5) r.U8(); // isolation level
-        string name = r.More ? r.Str(r.U8()) : "";
-        string q = name.Replace("\"", "\"\"");
+        if (r.More) r.Str(r.U8()); // transaction name
         switch (req)
         {
             case 5:
                 if (!db.InTx) db.Exec("BEGIN IMMEDIATE");
                 w.Env(8, BitConverter.GetBytes(++tranId), []);
                 break;
-            case 7 or 8 when req == 8 && name != "":
-                db.Exec($"ROLLBACK TO \"{q}\"");
-                break;
             case 7 or 8:
                 if (db.InTx) db.Exec(req == 7 ? "COMMIT" : "ROLLBACK");
                 w.Env(req == 7 ? 9 : 10, [], BitConverter.GetBytes(tranId));
                 if (r.More && (r.U8() & 1) != 0) { db.Exec("BEGIN IMMEDIATE"); w.Env(8, BitConverter.GetBytes(++tranId), []); }
-                break;
-            case 9:
-                db.Exec($"SAVEPOINT \"{q}\"");
                 break;
             default:
                 throw new NotSupportedException("transaction request " + req + " is not supported by the SQL Server stand-in");

@@ -23,15 +23,10 @@ static class TSql
         (new(@"(\[dbo\]|\bdbo\b)\s*\.\s*", O), ""),                                  // [dbo].X -> X
         (new(@"\[?\b(big)?int\b\]?\s+IDENTITY\s*\(\s*\d+\s*,\s*\d+\s*\)(\s+NOT\s+NULL)?\s+PRIMARY\s+KEY(\s+(NON)?CLUSTERED)?", O),
             "INTEGER PRIMARY KEY AUTOINCREMENT"),
-        (new(@"\bIDENTITY\s*\(\s*\d+\s*,\s*\d+\s*\)", O), ""),
-        (new(@"\b(NON)?CLUSTERED\b", O), ""),
-        (new(@"\(\s*max\s*\)", O), ""),                                              // nvarchar(max) -> nvarchar
         (new(@"\bSCOPE_IDENTITY\s*\(\s*\)|@@IDENTITY\b", O), "last_insert_rowid()"),
-        (new(@"\bGETDATE\s*\(\s*\)", O), "datetime('now','localtime')"),
     };
     // SQL Server compares text case-insensitively: text columns get COLLATE NOCASE in CREATE TABLE
     static readonly Regex TextType = new(@"(?<=[\]\w""]\s+)\[?(n?varchar|n?char|n?text)\]?(\s*\(\s*\d+\s*\))?", O);
-    static readonly Regex Top = new(@"^(\s*SELECT\s+(?:DISTINCT\s+)?)TOP\s*\(?\s*(\d+)\s*\)?\s+", O);
 
     /// <summary>Translates a T-SQL batch and splits it into SQLite statements.</summary>
     public static List<string> Split(string sql)
@@ -49,8 +44,6 @@ static class TSql
             var s = part.Trim();
             if (s.Length == 0) continue;
             if (Regex.IsMatch(s, @"^CREATE\s+TABLE\b", O)) s = TextType.Replace(s, "$0 COLLATE NOCASE");
-            var top = Top.Match(s);
-            if (top.Success) s = Top.Replace(s, "$1") + " LIMIT " + top.Groups[2].Value;
             list.Add(Placeholder.Replace(s, m => lits[int.Parse(m.Groups[1].Value)]));
         }
         return list;
@@ -178,29 +171,20 @@ sealed class Db : IDisposable
         foreach (var chunk in Regex.Split(text, @"^\s*GO\s*;?\s*$", O | RegexOptions.Multiline))
             foreach (var st in TSql.Split(chunk))
             {
-                var r = Run(st, null);
+                var r = Run(st);
                 if (r.Error != null) { Exec("ROLLBACK"); throw new Exception($"{file}: {r.Error}\n  in: {st}"); }
             }
         Exec("COMMIT");
     }
 
-    /// <summary>Runs one translated statement; the T-SQL-only statements are handled here.</summary>
-    public Result Run(string st, Dictionary<string, object> prm)
+    /// <summary>Runs one translated statement.</summary>
+    public Result Run(string st)
     {
         try
         {
-            Match m;
-            if (Regex.IsMatch(st, @"^(SET|USE|PRINT)\b", O)) return new Result();
-            if (Regex.IsMatch(st, @"^EXEC(UTE)?\s+(\w+\.)*sp_reset_connection\b", O)) { Reset(); return new Result(); }
-            if (Regex.IsMatch(st, @"^BEGIN\s+TRAN(SACTION)?\b", O)) { if (!InTx) Exec("BEGIN IMMEDIATE"); return new Result(); }
-            if ((m = Regex.Match(st, @"^(IF\s+@@TRANCOUNT\s*>\s*0\s+)?(COMMIT|ROLLBACK)(\s+(TRAN|TRANSACTION|WORK)\b.*)?$", O | RegexOptions.Singleline)).Success)
-            {
-                if (InTx) Exec(m.Groups[2].Value);
-                return new Result();
-            }
+            if (Regex.IsMatch(st, @"^SET\b", O)) return new Result(); // SET options, IDENTITY_INSERT: nothing to do
             using var cmd = c.CreateCommand();
             cmd.CommandText = st;
-            if (prm != null) foreach (var (k, v) in prm) cmd.Parameters.AddWithValue(k, v ?? DBNull.Value);
             using var r = cmd.ExecuteReader();
             if (r.FieldCount > 0) return TSql.Materialize(r);
             int verb = Regex.Match(st, @"^\w+").Value.ToUpperInvariant() switch { "INSERT" => 0xC3, "DELETE" => 0xC4, "UPDATE" => 0xC5, _ => 0 };
