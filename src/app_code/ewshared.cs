@@ -31,7 +31,6 @@ public partial class AspNetMaker9_Travel_System_Centralized : Page, IRequiresSes
 	public const string EW_PROJECT_NAME = "Travel_System_Centralized";
 	public const string EW_UPLOAD_DEST_PATH = "upload/";
 	public const string EW_UPLOAD_ALLOWED_FILE_EXT = "gif,jpg,jpeg,bmp,png";
-	public const int EW_MAX_FILE_SIZE = 2000000;
 	public const int EW_ALLOW_ADD = 1, EW_ALLOW_DELETE = 2, EW_ALLOW_EDIT = 4, EW_ALLOW_LIST = 8, EW_ALLOW_ADMIN = 16, EW_ALLOW_VIEW = 32, EW_ALLOW_ALL = 63;
 
 	// Per-thread globals, reset for each request
@@ -103,10 +102,6 @@ public partial class AspNetMaker9_Travel_System_Centralized : Page, IRequiresSes
 
 		public AspNetMaker9_Travel_System_Centralized ParentPage {
 			get { return m_ParentPage; }
-		}
-
-		public string PageID {
-			get { return m_PageID; }
 		}
 
 		public string PageObjName {
@@ -190,10 +185,6 @@ public partial class AspNetMaker9_Travel_System_Centralized : Page, IRequiresSes
 
 		public int CurrentUserLevelID {
 			get { return ew_ConvertToInt(get_ew_Session(SessionPrefix + "_UserLevel")); }
-		}
-
-		public string CurrentUserName {
-			get { return Convert.ToString(get_ew_Session(SessionPrefix + "_User")); }
 		}
 
 		public string CurrentUserID {
