@@ -75,9 +75,9 @@ case "${1:-}" in
 		rm -rf "$top/run/test"
 		web=$(free_port); sql=$(free_port)
 		up "$top/run/test" "$web" "$sql" tests/*.sql
+		status=0
 		TRAVEL_URL="http://127.0.0.1:$web/admin/" TRAVEL_SITE="$top/run/test/site" \
-			dotnet test tests/Tests.csproj -nologo 2>&1 | tee "$top/run/test/tests.log"
-		status=${PIPESTATUS[0]}
+			dotnet test tests/Tests.csproj -nologo 2>&1 | tee "$top/run/test/tests.log" || status=$?
 		# The plain closing line: N passed, N failed
 		sed -nE 's/.*Failed: *([0-9]+), Passed: *([0-9]+).*/\2 passed, \1 failed/p' "$top/run/test/tests.log" | tail -n 1
 		exit "$status" ;;
