@@ -1,11 +1,14 @@
 //
-// Table classes: fields and keys of each table (Cus_View_Users is a view over Users)
+// Table classes: fields and keys of each table
 //
 public partial class AspNetMaker9_Travel_System_Centralized {
 	public class cUsers : cTable {
 		public cField UserID, AgentID, CompanyID, FullName, JobTitle, zEmail, Mobile, Username, Password, UserLevel, UserTypeID;
 
-		public cUsers(ref AspNetMakerPage APage) : base(APage, "Users", "[dbo].[Users]") {
+		public cUsers(ref AspNetMakerPage APage) : this(APage, "Users") {
+		}
+
+		protected cUsers(AspNetMakerPage APage, string TableVar) : base(APage, TableVar, "[dbo].[Users]") {
 			UserID = AddField("UserID", "UserID", EW_DATATYPE_INT, true);
 			AgentID = AddField("AgentID", "AgentID", EW_DATATYPE_INT);
 			CompanyID = AddField("CompanyID", "CompanyID", EW_DATATYPE_INT);
@@ -138,21 +141,9 @@ public partial class AspNetMaker9_Travel_System_Centralized {
 		}
 	}
 
-	public class cCus_View_Users : cTable {
-		public cField UserID, AgentID, CompanyID, FullName, JobTitle, zEmail, Mobile, Username, Password, UserLevel, UserTypeID;
-
-		public cCus_View_Users(ref AspNetMakerPage APage) : base(APage, "Cus_View_Users", "[dbo].[Users]") {
-			UserID = AddField("UserID", "UserID", EW_DATATYPE_INT, true);
-			AgentID = AddField("AgentID", "AgentID", EW_DATATYPE_INT);
-			CompanyID = AddField("CompanyID", "CompanyID", EW_DATATYPE_INT);
-			FullName = AddField("FullName", "FullName", EW_DATATYPE_STRING);
-			JobTitle = AddField("JobTitle", "JobTitle", EW_DATATYPE_STRING);
-			zEmail = AddField("zEmail", "Email", EW_DATATYPE_STRING);
-			Mobile = AddField("Mobile", "Mobile", EW_DATATYPE_STRING);
-			Username = AddField("Username", "Username", EW_DATATYPE_STRING);
-			Password = AddField("Password", "Password", EW_DATATYPE_STRING);
-			UserLevel = AddField("UserLevel", "UserLevel", EW_DATATYPE_INT);
-			UserTypeID = AddField("UserTypeID", "UserTypeID", EW_DATATYPE_INT);
+	// A custom view over Users with the same columns: its reads and updates go to Users
+	public class cCus_View_Users : cUsers {
+		public cCus_View_Users(ref AspNetMakerPage APage) : base(APage, "Cus_View_Users") {
 		}
 	}
 
