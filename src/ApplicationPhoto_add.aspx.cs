@@ -365,7 +365,7 @@ public class ApplicationPhotoadd : AspNetMaker9_Travel_System_Centralized, IRequ
                     break;
                 case "C": // Copy an existing record
                     if (!LoadRow()) { // Load record based on key
-                        FailureMessage = Language.Phrase("NoRecord"); // No record found
+                        if (ew_Empty(FailureMessage)) FailureMessage = Language.Phrase("NoRecord"); // No record found
                         Page_Terminate("ApplicationPhotolist.aspx"); // No matching record, return to list
                     }
                     break;
@@ -512,7 +512,8 @@ public class ApplicationPhotoadd : AspNetMaker9_Travel_System_Centralized, IRequ
                     LoadRowValues(ref drRow); // Load row values
                     bLoadRow = true; // Load row
                 }
-            } catch {
+            } catch (Exception e) {
+                FailureMessage = e.Message;
                 bLoadRow = false;
             } finally {
                 Conn.CloseTempDataReader();
@@ -915,7 +916,7 @@ public class ApplicationPhotoadd : AspNetMaker9_Travel_System_Centralized, IRequ
                     }
                 }
                 ApplicationPhoto.Sort.SetDbValue(ref rs, ApplicationPhoto.Sort.CurrentValue, DBNull.Value, false);
-                ApplicationPhoto.Show.SetDbValue(ref rs, ((Convert.ToString(ApplicationPhoto.Show.CurrentValue) != "") && !Convert.IsDBNull(ApplicationPhoto.Show.CurrentValue)) ? true : false, DBNull.Value, false);
+                ApplicationPhoto.Show.SetDbValue(ref rs, ew_ConvertToBool(ApplicationPhoto.Show.CurrentValue) ? true : false, DBNull.Value, false);
                 ApplicationPhoto.UserID_Add.DbValue = CurrentUserID();
                 rs["UserID_Add"] = ApplicationPhoto.UserID_Add.DbValue;
                 ApplicationPhoto.Date_Add.DbValue = ew_CurrentDateTime();

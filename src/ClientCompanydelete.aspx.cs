@@ -426,6 +426,7 @@ public class ClientCompanydelete : AspNetMaker9_Travel_System_Centralized, IRequ
 						ClientCompany.Delete(ref rowRef); // Delete
 					} catch (Exception e) {
 						FailureMessage = e.Message;
+						Conn.RollbackTrans(); // Rollback changes
 						return false;
 					}
 					if (ew_NotEmpty(sKey)) sKey += ", ";

@@ -475,7 +475,8 @@ public class CompanyAwardsview : AspNetMaker9_Travel_System_Centralized, System.
                 // Load rs into variables
                 LoadRowValues(ref drRow);
                 return true;
-            } catch {
+            } catch (Exception e) {
+                FailureMessage = e.Message;
                 return false;
             } finally {
                 this.Conn.CloseTempDataReader();

@@ -275,7 +275,8 @@ public class CompanyFAQDictionaryview : AspNetMaker9_Travel_System_Centralized, 
                 }
                 LoadRowValues(ref drRow); // Load rs into variables
                 return true;
-            } catch {
+            } catch (Exception e) {
+                FailureMessage = e.Message;
                 return false;
             } finally {
                 this.Conn.CloseTempDataReader();

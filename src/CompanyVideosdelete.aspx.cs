@@ -545,6 +545,7 @@ public class CompanyVideosdelete : AspNetMaker9_Travel_System_Centralized, IRequ
 						CompanyVideos.Delete(ref rowRef); // Delete
 					} catch (Exception e) {
 						FailureMessage = e.Message;
+						Conn.RollbackTrans(); // Rollback changes
 						return false;
 					}
 					if (ew_NotEmpty(sKey)) sKey += ", ";

@@ -279,7 +279,7 @@ public void Page_Main() {
 	switch (MailingList.CurrentAction) {
 		case "I": // Get a record to display
 			if (!LoadRow()) { // Load record based on key
-				FailureMessage = Language.Phrase("NoRecord"); // No record found
+				if (ew_Empty(FailureMessage)) FailureMessage = Language.Phrase("NoRecord"); // No record found
 				Page_Terminate("MailingListlist.aspx"); // No matching record, return to list
 			}
 			break;
@@ -379,7 +379,8 @@ public bool LoadRow() {
 		LoadRowValues(ref drRow); // Load row values
 		return true;
 	}
-	catch {
+	catch (Exception e) {
+		FailureMessage = e.Message;
 		return false;
 	}
 	finally {
@@ -639,8 +640,8 @@ public bool EditRow() {
 		MailingList.CompanyName.SetDbValue(ref rsnew, MailingList.CompanyName.CurrentValue, System.DBNull.Value, MailingList.CompanyName.ReadOnly);
 		MailingList.MobileNo.SetDbValue(ref rsnew, MailingList.MobileNo.CurrentValue, System.DBNull.Value, MailingList.MobileNo.ReadOnly);
 		MailingList.zEmail.SetDbValue(ref rsnew, MailingList.zEmail.CurrentValue, System.DBNull.Value, MailingList.zEmail.ReadOnly);
-		MailingList.Active.SetDbValue(ref rsnew, Interaction.IIf(Convert.ToString(MailingList.Active.CurrentValue) != "" && ! Information.IsDBNull(MailingList.Active.CurrentValue), true, false), System.DBNull.Value, MailingList.Active.ReadOnly);
-		MailingList.Remove.SetDbValue(ref rsnew, Interaction.IIf(Convert.ToString(MailingList.Remove.CurrentValue) != "" && ! Information.IsDBNull(MailingList.Remove.CurrentValue), true, false), System.DBNull.Value, MailingList.Remove.ReadOnly);
+		MailingList.Active.SetDbValue(ref rsnew, Interaction.IIf(ew_ConvertToBool(MailingList.Active.CurrentValue), true, false), System.DBNull.Value, MailingList.Active.ReadOnly);
+		MailingList.Remove.SetDbValue(ref rsnew, Interaction.IIf(ew_ConvertToBool(MailingList.Remove.CurrentValue), true, false), System.DBNull.Value, MailingList.Remove.ReadOnly);
 	}
 	catch (Exception ex) {
 		FailureMessage = ex.Message;

@@ -585,6 +585,7 @@ public partial class Usersdelete : AspNetMaker9_Travel_System_Centralized {
                         Users.Delete(ref rowDelete); // Delete
                     } catch (Exception e) {
                         FailureMessage = e.Message;
+                        Conn.RollbackTrans(); // Rollback changes
                         return false;
                     }
                     if (sKey != "") sKey += ", ";

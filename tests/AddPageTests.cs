@@ -9,10 +9,10 @@ public class AddPageTests {
 	static readonly string UploadDir = Path.Combine(SiteDir, "admin", "upload");
 
 	// The application photo form, posted as the browser does (multipart), with a file when bytes are given
-	static Page PostPhoto(Site site, string nameEn, string sort, string fileName, byte[] bytes) {
+	static Page PostPhoto(Site site, string nameEn, string sort, string fileName, byte[] bytes, string show = "1") {
 		var form = new MultipartFormDataContent();
 		foreach (var (name, value) in new[] { ("t", "ApplicationPhoto"), ("a_add", "A"), ("x_ApplicationID", "1"), ("x_Name_AR", "صورة"),
-			("x_Name_EN", nameEn), ("a_Photo", "3"), ("x_Sort", sort), ("x_Show", "1") })
+			("x_Name_EN", nameEn), ("a_Photo", "3"), ("x_Sort", sort), ("x_Show", show) })
 			form.Add(new StringContent(value), name);
 		var file = new ByteArrayContent(bytes ?? Array.Empty<byte>());
 		file.Headers.ContentType = new MediaTypeHeaderValue("application/octet-stream");
@@ -49,7 +49,7 @@ public class AddPageTests {
 
 		byte[] first = { 0x89, 0x50, 0x4E, 0x47, 1 }, second = { 0x89, 0x50, 0x4E, 0x47, 2 };
 		PostPhoto(site, "First " + tag, "7", file, first).RedirectsTo("ApplicationPhotolist.aspx");
-		PostPhoto(site, "Second " + tag, "8", file, second).RedirectsTo("ApplicationPhotolist.aspx");
+		PostPhoto(site, "Second " + tag, "8", file, second, "0").RedirectsTo("ApplicationPhotolist.aspx");
 		Assert.Contains("Add succeeded", site.Get("ApplicationPhotoadd.aspx").Body);
 
 		var row1 = Row("ApplicationPhoto", "Name_EN", "First " + tag);
@@ -59,6 +59,8 @@ public class AddPageTests {
 		Assert.Equal(renamed, row2["Photo"]);
 		Assert.Equal(1L, row1["ApplicationID"]);
 		Assert.Equal(7L, row1["Sort"]);
+		Assert.Equal(1L, row1["Show"]);
+		Assert.Equal(0L, row2["Show"]); // "No" posts 0
 		AddedNow(row1);
 		Assert.Equal(first, File.ReadAllBytes(Path.Combine(UploadDir, file)));
 		Assert.Equal(second, File.ReadAllBytes(Path.Combine(UploadDir, renamed)));
@@ -115,6 +117,10 @@ public class AddPageTests {
 		Assert.Contains("<option value=\"2\" selected=\"selected\">\r\nTwitter", copy.Body);
 		Assert.Contains("value=\"" + link + "\"", copy.Body);
 		Assert.Contains("name=\"x_Sort\" id=\"x_Sort\" size=\"30\" value=\"3\"", copy.Body);
+
+		site.Post("WebsiteInfoSocialNetworkadd.aspx", ("t", "WebsiteInfoSocialNetwork"), ("a_add", "A"), ("x_SocialNetworkID", "1"),
+			("x_Link", link + "/hidden"), ("x_Sort", "4"), ("x_Show", "0")).RedirectsTo("WebsiteInfoSocialNetworklist.aspx"); // "No" posts 0
+		Assert.Equal(0L, Row("WebsiteInfoSocialNetwork", "Link", link + "/hidden")["Show"]);
 	}
 
 	[Fact]

@@ -1,3 +1,4 @@
+using Microsoft.Data.Sqlite;
 using Xunit;
 
 public class DeletePageTests {
@@ -25,5 +26,22 @@ public class DeletePageTests {
 		Assert.Equal(200, kept.Status);
 		Assert.Contains("Delete succeeded", kept.Body);
 		Assert.Contains("value=\"" + other + "\"", kept.Body);
+	}
+
+	[Fact]
+	public void KeepsEveryRowWhenOneOfThemCannotBeDeleted() {
+		// The database refuses to delete user 9302, as a row that refers to it would
+		string file = Path.Combine(Environment.GetEnvironmentVariable("TRAVEL_SITE") ?? "", "..", "travel.db");
+		using (var db = new SqliteConnection("Data Source=" + file + ";Pooling=False")) {
+			db.Open();
+			var cmd = db.CreateCommand();
+			cmd.CommandText = "CREATE TRIGGER UserInUse BEFORE DELETE ON Users WHEN old.UserID = 9302 BEGIN SELECT RAISE(ABORT, 'User 9302 is in use'); END";
+			cmd.ExecuteNonQuery();
+		}
+		Site admin = Site.LoggedIn();
+		Page failed = admin.Post("Usersdelete.aspx", ("a_delete", "D"), ("key_m", "9301"), ("key_m", "9302"));
+		Assert.Equal(200, failed.Status);
+		foreach (string text in new[] { "User 9302 is in use", "Freed Member", "Held Member" }) Assert.Contains(text, failed.Body);
+		Assert.Contains("Freed Member", admin.Get("Usersdelete.aspx?UserID=9301").Body);
 	}
 }

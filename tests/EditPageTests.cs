@@ -19,11 +19,11 @@ public class EditPageTests {
 		return Input(page, name).Contains("checked");
 	}
 
-	static Page PostMailing(Site site, string id, string date, string name, string email, bool active, bool remove) {
+	static Page PostMailing(Site site, string id, string date, string name, string email, string active, string remove) {
 		var form = new List<(string, string)> { ("t", "MailingList"), ("a_edit", "U"), ("x_RegisterDate", date), ("x_zName", name),
 			("x_CompanyName", "Typed Co"), ("x_MobileNo", "0500"), ("x_zEmail", email), ("x_MailingID", id) };
-		if (active) form.Add(("x_Active", "1"));
-		if (remove) form.Add(("x_Remove", "1"));
+		if (active != null) form.Add(("x_Active", active));
+		if (remove != null) form.Add(("x_Remove", remove));
 		return site.Post(Mailing, form.ToArray());
 	}
 
@@ -43,7 +43,7 @@ public class EditPageTests {
 		Assert.True(Checked(form, "x_Active"));
 		Assert.False(Checked(form, "x_Remove"));
 
-		PostMailing(site, id, "7/11/2026", "Mona Moved", "mona@new.test", false, true).RedirectsTo("MailingListlist.aspx");
+		PostMailing(site, id, "7/11/2026", "Mona Moved", "mona@new.test", null, "1").RedirectsTo("MailingListlist.aspx");
 		Page after = site.Get(Mailing + "?MailingID=" + id);
 		Assert.Contains("Update succeeded", after.Body);
 		Assert.Equal("07/11/2026", Value(after, "x_RegisterDate")); // 7 November, not 11 July
@@ -52,6 +52,11 @@ public class EditPageTests {
 		Assert.Equal("mona@new.test", Value(after, "x_zEmail"));
 		Assert.False(Checked(after, "x_Active"));
 		Assert.True(Checked(after, "x_Remove"));
+
+		PostMailing(site, id, "7/11/2026", "Mona Moved", "mona@new.test", "0", "0").RedirectsTo("MailingListlist.aspx"); // "No" posts 0
+		Page cleared = site.Get(Mailing + "?MailingID=" + id);
+		Assert.False(Checked(cleared, "x_Active"));
+		Assert.False(Checked(cleared, "x_Remove"));
 	}
 
 	[Fact]
@@ -66,7 +71,7 @@ public class EditPageTests {
 			("01/01/2025", "not-an-email", "Incorrect email - Email"),
 		};
 		foreach (var (date, email, error) in cases) {
-			Page again = PostMailing(site, id, date, "Vera Typed", email, true, false);
+			Page again = PostMailing(site, id, date, "Vera Typed", email, "1", null);
 			Assert.Equal(200, again.Status);
 			Assert.Contains(error, again.Body);
 			Assert.Equal(date, Value(again, "x_RegisterDate"));
@@ -95,14 +100,15 @@ public class EditPageTests {
 		Assert.Equal("0533333333", Value(form, "x_Mobile"));
 		Assert.Contains("type=\"password\"", Input(form, "x_Password"));
 
-		PostProfile(site, id, "Pat Changed", "pat@new.test", "pat.profile", "newpass").RedirectsTo("Cus_View_Userslist.aspx");
+		PostProfile(site, id, "Pat Changed", "pat@new.test", "pat.changed", "newpass").RedirectsTo("Cus_View_Userslist.aspx");
 		Page after = site.Get(Profile + "?UserID=" + id);
 		Assert.Contains("Update succeeded", after.Body);
 		Assert.Equal("Pat Changed", Value(after, "x_FullName"));
 		Assert.Equal("Manager", Value(after, "x_JobTitle"));
 		Assert.Equal("pat@new.test", Value(after, "x_zEmail"));
 		Assert.Equal("0599999999", Value(after, "x_Mobile"));
-		Site.LoggedIn("pat.profile", "newpass"); // the new password is stored
+		Assert.Equal("pat.changed", Value(after, "x_Username"));
+		Site.LoggedIn("pat.changed", "newpass"); // the new user name and password are stored
 	}
 
 	[Fact]

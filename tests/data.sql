@@ -3,6 +3,10 @@ INSERT INTO [dbo].[Users] ([FullName], [Username], [Password], [UserLevel]) VALU
 INSERT INTO [dbo].[Users] ([AgentID], [CompanyID], [FullName], [JobTitle], [Email], [Mobile], [Username], [Password], [UserLevel], [UserTypeID]) VALUES (1, 1, N'Dana Delete', N'Clerk', N'dana@mail.test', N'0500000001', N'dana', N'dana', 0, 1);
 INSERT INTO [dbo].[Users] ([AgentID], [CompanyID], [FullName], [JobTitle], [Email], [Mobile], [Username], [Password], [UserLevel], [UserTypeID]) VALUES (1, 1, N'Omar Delete', N'Clerk', N'omar@mail.test', N'0500000002', N'omar', N'omar', 0, 1);
 INSERT INTO [dbo].[Users] ([FullName], [Username], [Password], [UserLevel]) VALUES (N'Kept User', N'kept', N'kept', 0);
+SET IDENTITY_INSERT [dbo].[Users] ON;
+INSERT INTO [dbo].[Users] ([UserID], [FullName], [Username], [Password], [UserLevel]) VALUES (9301, N'Freed Member', N'freed', N'freed', 0);
+INSERT INTO [dbo].[Users] ([UserID], [FullName], [Username], [Password], [UserLevel]) VALUES (9302, N'Held Member', N'held', N'held', 0);
+SET IDENTITY_INSERT [dbo].[Users] OFF;
 INSERT INTO [dbo].[CompanyVideos] ([CompanyID], [TypeID], [LanguageID], [VideoURL], [Sort], [Show], [UserID_Add], [Date_Add]) VALUES (1, 1, 1, N'https://videos.test/one', 1, 1, 1, '2026-01-02 03:04:05');
 INSERT INTO [dbo].[CompanyVideos] ([CompanyID], [TypeID], [LanguageID], [VideoURL], [Sort], [Show], [UserID_Add], [Date_Add]) VALUES (1, 2, 2, N'https://videos.test/two', 2, 0, 1, '2026-01-03 03:04:05');
 INSERT INTO [dbo].[CompanyVideos] ([CompanyID], [TypeID], [LanguageID], [VideoURL], [Sort], [Show]) VALUES (1, 1, 1, N'https://videos.test/three', 3, 1);

@@ -624,6 +624,7 @@ public class ClientContactTypedelete : AspNetMaker9_Travel_System_Centralized, S
                     catch (Exception e)
                     {
                         FailureMessage = e.Message; // Set up error message
+                        Conn.RollbackTrans(); // Rollback changes
                         return false;
                     }
                 }

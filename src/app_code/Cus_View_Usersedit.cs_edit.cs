@@ -248,7 +248,7 @@ string sReturnUrl;
 			switch (Cus_View_Users.CurrentAction) {
 				case "I": // Get a record to display
 					if (!this.LoadRow()) { // Load record based on key
-						this.FailureMessage = this.Language.Phrase("NoRecord"); // No record found
+						if (ew_Empty(this.FailureMessage)) this.FailureMessage = this.Language.Phrase("NoRecord"); // No record found
 						this.Page_Terminate("Cus_View_Userslist.aspx"); // No matching record, return to list
 					}
 					break;
@@ -338,7 +338,8 @@ string sReturnUrl;
 					functionReturnValue = true;
 				}
 			}
-			catch (Exception) {
+			catch (Exception e) {
+				this.FailureMessage = e.Message;
 				functionReturnValue = false;
 			}
 			finally {
@@ -598,6 +599,7 @@ string sReturnUrl;
 					Cus_View_Users.JobTitle.SetDbValue(ref rs, Cus_View_Users.JobTitle.CurrentValue, System.DBNull.Value, Cus_View_Users.JobTitle.ReadOnly); 
 					Cus_View_Users.zEmail.SetDbValue(ref rs, Cus_View_Users.zEmail.CurrentValue, System.DBNull.Value, Cus_View_Users.zEmail.ReadOnly); 
 					Cus_View_Users.Mobile.SetDbValue(ref rs, Cus_View_Users.Mobile.CurrentValue, System.DBNull.Value, Cus_View_Users.Mobile.ReadOnly); 
+					Cus_View_Users.Username.SetDbValue(ref rs, Cus_View_Users.Username.CurrentValue, System.DBNull.Value, Cus_View_Users.Username.ReadOnly); 
 					Cus_View_Users.Password.SetDbValue(ref rs, Cus_View_Users.Password.CurrentValue, System.DBNull.Value, Cus_View_Users.Password.ReadOnly); 
 				}
 				catch (Exception ex) {

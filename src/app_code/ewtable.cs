@@ -440,7 +440,7 @@ public partial class AspNetMaker9_Travel_System_Centralized {
 		public string LinkAttributes {
 			get {
 				string sAttrs = (ew_NotEmpty(LinkCustomAttributes) ? " " + LinkCustomAttributes : "") + LinkAttrs.ToString();
-				if (ew_NotEmpty(HrefValue) && ew_NotEmpty(sAttrs)) sAttrs = " href=\"" + ew_HtmlEncode(HrefValue) + "\"" + sAttrs;
+				if (ew_NotEmpty(HrefValue)) sAttrs = " href=\"" + ew_HtmlEncode(HrefValue) + "\"" + sAttrs;
 				return sAttrs;
 			}
 		}

@@ -612,6 +612,7 @@ public partial class AgentsDictionarydelete : AspNetMaker9_Travel_System_Central
                         AgentsDictionary.Delete(ref rowWrk); // Delete
                     } catch (Exception ex) {
                         FailureMessage = ex.Message;
+                        Conn.RollbackTrans(); // Rollback changes
                         functionReturnValue = false;
                         return functionReturnValue;
                     }

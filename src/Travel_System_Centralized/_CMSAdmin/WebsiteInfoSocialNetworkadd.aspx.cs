@@ -316,7 +316,7 @@ public partial class WebsiteInfoSocialNetworkadd : AspNetMaker9_Travel_System_Ce
 					break;
 				case "C":  // Copy an existing record
 					if (!LoadRow()) { // Load record based on key
-						FailureMessage = Language.Phrase("NoRecord"); // No record found
+						if (ew_Empty(FailureMessage)) FailureMessage = Language.Phrase("NoRecord"); // No record found
 						Page_Terminate("WebsiteInfoSocialNetworklist.aspx"); // No matching record, return to list
 					}
 					break;
@@ -425,7 +425,8 @@ public partial class WebsiteInfoSocialNetworkadd : AspNetMaker9_Travel_System_Ce
 					return false;
 				LoadRowValues(ref dr);
 				return true;
-			} catch {
+			} catch (Exception e) {
+				FailureMessage = e.Message;
 				return false;
 			} finally {
 				Conn.CloseTempDataReader();
@@ -733,7 +734,7 @@ public partial class WebsiteInfoSocialNetworkadd : AspNetMaker9_Travel_System_Ce
 				WebsiteInfoSocialNetwork.Sort.SetDbValue(ref rsnew, WebsiteInfoSocialNetwork.Sort.CurrentValue, System.DBNull.Value, false);
 
 				// Show
-				WebsiteInfoSocialNetwork.Show.SetDbValue(ref rsnew, Interaction.IIf(Conversions.ToBoolean(Operators.CompareObjectNotEqual(WebsiteInfoSocialNetwork.Show.CurrentValue, "", false)) && !Information.IsDBNull(WebsiteInfoSocialNetwork.Show.CurrentValue), true, false), System.DBNull.Value, false);
+				WebsiteInfoSocialNetwork.Show.SetDbValue(ref rsnew, Interaction.IIf(ew_ConvertToBool(WebsiteInfoSocialNetwork.Show.CurrentValue), true, false), System.DBNull.Value, false);
 
 				// UserID_Add
 				WebsiteInfoSocialNetwork.UserID_Add.DbValue = AspNetMaker9_Travel_System_Centralized.CurrentUserID();
