@@ -916,7 +916,7 @@ public class ApplicationPhotoadd : AspNetMaker9_Travel_System_Centralized, IRequ
                     }
                 }
                 ApplicationPhoto.Sort.SetDbValue(ref rs, ApplicationPhoto.Sort.CurrentValue, DBNull.Value, false);
-                ApplicationPhoto.Show.SetDbValue(ref rs, ew_ConvertToBool(ApplicationPhoto.Show.CurrentValue) ? true : false, DBNull.Value, false);
+                ApplicationPhoto.Show.SetDbValue(ref rs, ew_ConvertToBool(ApplicationPhoto.Show.CurrentValue), DBNull.Value, false);
                 ApplicationPhoto.UserID_Add.DbValue = CurrentUserID();
                 rs["UserID_Add"] = ApplicationPhoto.UserID_Add.DbValue;
                 ApplicationPhoto.Date_Add.DbValue = ew_CurrentDateTime();

@@ -640,8 +640,8 @@ public bool EditRow() {
 		MailingList.CompanyName.SetDbValue(ref rsnew, MailingList.CompanyName.CurrentValue, System.DBNull.Value, MailingList.CompanyName.ReadOnly);
 		MailingList.MobileNo.SetDbValue(ref rsnew, MailingList.MobileNo.CurrentValue, System.DBNull.Value, MailingList.MobileNo.ReadOnly);
 		MailingList.zEmail.SetDbValue(ref rsnew, MailingList.zEmail.CurrentValue, System.DBNull.Value, MailingList.zEmail.ReadOnly);
-		MailingList.Active.SetDbValue(ref rsnew, Interaction.IIf(ew_ConvertToBool(MailingList.Active.CurrentValue), true, false), System.DBNull.Value, MailingList.Active.ReadOnly);
-		MailingList.Remove.SetDbValue(ref rsnew, Interaction.IIf(ew_ConvertToBool(MailingList.Remove.CurrentValue), true, false), System.DBNull.Value, MailingList.Remove.ReadOnly);
+		MailingList.Active.SetDbValue(ref rsnew, ew_ConvertToBool(MailingList.Active.CurrentValue), System.DBNull.Value, MailingList.Active.ReadOnly);
+		MailingList.Remove.SetDbValue(ref rsnew, ew_ConvertToBool(MailingList.Remove.CurrentValue), System.DBNull.Value, MailingList.Remove.ReadOnly);
 	}
 	catch (Exception ex) {
 		FailureMessage = ex.Message;

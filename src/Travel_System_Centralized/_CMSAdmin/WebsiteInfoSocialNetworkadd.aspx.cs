@@ -734,7 +734,7 @@ public partial class WebsiteInfoSocialNetworkadd : AspNetMaker9_Travel_System_Ce
 				WebsiteInfoSocialNetwork.Sort.SetDbValue(ref rsnew, WebsiteInfoSocialNetwork.Sort.CurrentValue, System.DBNull.Value, false);
 
 				// Show
-				WebsiteInfoSocialNetwork.Show.SetDbValue(ref rsnew, Interaction.IIf(ew_ConvertToBool(WebsiteInfoSocialNetwork.Show.CurrentValue), true, false), System.DBNull.Value, false);
+				WebsiteInfoSocialNetwork.Show.SetDbValue(ref rsnew, ew_ConvertToBool(WebsiteInfoSocialNetwork.Show.CurrentValue), System.DBNull.Value, false);
 
 				// UserID_Add
 				WebsiteInfoSocialNetwork.UserID_Add.DbValue = AspNetMaker9_Travel_System_Centralized.CurrentUserID();
