@@ -436,7 +436,7 @@ public partial class AgentsDictionarydelete : AspNetMaker9_Travel_System_Central
             // Date_Edit
 
             AgentsDictionary.DictionaryID.CellCssStyle = "white-space: nowrap;";
-            if (AgentsDictionary.RowType == 1) { // View row
+            if (AgentsDictionary.RowType == EW_ROWTYPE_VIEW) { // View row
 
                 // DictionaryID
                 AgentsDictionary.DictionaryID.ViewValue = AgentsDictionary.DictionaryID.CurrentValue;
@@ -545,7 +545,7 @@ public partial class AgentsDictionarydelete : AspNetMaker9_Travel_System_Central
                 AgentsDictionary.Date_Edit.HrefValue = "";
                 AgentsDictionary.Date_Edit.TooltipValue = "";
             }
-            if (AgentsDictionary.RowType != 6) // Not aggregate init row
+            if (AgentsDictionary.RowType != EW_ROWTYPE_AGGREGATEINIT) // Not aggregate init row
                 AgentsDictionary.Row_Rendered();
         }
 

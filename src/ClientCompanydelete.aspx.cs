@@ -316,7 +316,7 @@ public class ClientCompanydelete : AspNetMaker9_Travel_System_Centralized, IRequ
 			//
 			//  Render view codes
 			//
-			if (ClientCompany.RowType == 1) { // View row
+			if (ClientCompany.RowType == EW_ROWTYPE_VIEW) { // View row
 
 				// ClientID
 				ClientCompany.ClientID.ViewValue = ClientCompany.ClientID.CurrentValue;
@@ -367,7 +367,7 @@ public class ClientCompanydelete : AspNetMaker9_Travel_System_Centralized, IRequ
 			}
 
 			// Call Row Rendered event
-			if (ClientCompany.RowType != 6)
+			if (ClientCompany.RowType != EW_ROWTYPE_AGGREGATEINIT)
 				ClientCompany.Row_Rendered();
 		}
 

@@ -514,7 +514,7 @@ public class ClientContactTypedelete : AspNetMaker9_Travel_System_Centralized, S
             // Call Row_Rendering event
             ClientContactType.Row_Rendering();
 
-            if (ClientContactType.RowType == 1) // View row
+            if (ClientContactType.RowType == EW_ROWTYPE_VIEW) // View row
             {
                 // TypeName
                 ClientContactType.TypeName.ViewValue = ClientContactType.TypeName.CurrentValue;
@@ -552,7 +552,7 @@ public class ClientContactTypedelete : AspNetMaker9_Travel_System_Centralized, S
             }
 
             // Row Rendered event
-            if (ClientContactType.RowType != 6)
+            if (ClientContactType.RowType != EW_ROWTYPE_AGGREGATEINIT)
                 ClientContactType.Row_Rendered();
         }
 

@@ -332,7 +332,7 @@ public class CompanyAwardsdelete : AspNetMaker9_Travel_System_Centralized, IRequ
 			//
 			//  Render view codes
 			//
-			if (CompanyAwards.RowType == 1) { // View row
+			if (CompanyAwards.RowType == EW_ROWTYPE_VIEW) { // View row
 
 				// Name_Unused
 				CompanyAwards.Name_Unused.ViewValue = CompanyAwards.Name_Unused.CurrentValue;
@@ -367,7 +367,7 @@ public class CompanyAwardsdelete : AspNetMaker9_Travel_System_Centralized, IRequ
 			}
 
 			// Call Row Rendered event
-			if (CompanyAwards.RowType != 6)
+			if (CompanyAwards.RowType != EW_ROWTYPE_AGGREGATEINIT)
 				CompanyAwards.Row_Rendered();
 		}
 

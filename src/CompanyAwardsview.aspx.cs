@@ -414,7 +414,7 @@ public class CompanyAwardsview : AspNetMaker9_Travel_System_Centralized, System.
             if (sRedirectUrl != "") Page_Terminate(sRedirectUrl);
 
             // Render row
-            CompanyAwards.RowType = 1; // View
+            CompanyAwards.RowType = EW_ROWTYPE_VIEW; // View
             CompanyAwards.ResetAttrs();
             RenderRow();
         }
@@ -515,7 +515,7 @@ public class CompanyAwardsview : AspNetMaker9_Travel_System_Centralized, System.
 
             // Call Row_Rendering event
             CompanyAwards.Row_Rendering();
-            if (CompanyAwards.RowType == 1) { // View row
+            if (CompanyAwards.RowType == EW_ROWTYPE_VIEW) { // View row
 
                 // CompanyID
                 if (ew_NotEmpty(CompanyAwards.CompanyID.CurrentValue)) {
@@ -683,7 +683,7 @@ public class CompanyAwardsview : AspNetMaker9_Travel_System_Centralized, System.
             }
 
             // Call Row Rendered event
-            if (CompanyAwards.RowType != 6) CompanyAwards.Row_Rendered(); // Not aggregate init
+            if (CompanyAwards.RowType != EW_ROWTYPE_AGGREGATEINIT) CompanyAwards.Row_Rendered(); // Not aggregate init
         }
 
         // Setup export options

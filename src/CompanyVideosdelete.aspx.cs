@@ -338,7 +338,7 @@ public class CompanyVideosdelete : AspNetMaker9_Travel_System_Centralized, IRequ
 			//
 			//  Render view codes
 			//
-			if (CompanyVideos.RowType == 1) { // View row
+			if (CompanyVideos.RowType == EW_ROWTYPE_VIEW) { // View row
 
 				// TypeID
 				if (ew_NotEmpty(CompanyVideos.TypeID.CurrentValue)) {
@@ -486,7 +486,7 @@ public class CompanyVideosdelete : AspNetMaker9_Travel_System_Centralized, IRequ
 			}
 
 			// Call Row Rendered event
-			if (CompanyVideos.RowType != 6)
+			if (CompanyVideos.RowType != EW_ROWTYPE_AGGREGATEINIT)
 				CompanyVideos.Row_Rendered();
 		}
 

@@ -476,7 +476,7 @@ public class CountryDictionarylist : AspNetMaker9_Travel_System_Centralized, IRe
 			//
 			//  Render view codes
 			//
-			if (CountryDictionary.RowType == 1) { // View row
+			if (CountryDictionary.RowType == EW_ROWTYPE_VIEW) { // View row
 
 				// CountryID
 				CountryDictionary.CountryID.ViewValue = CountryDictionary.CountryID.CurrentValue;
@@ -545,7 +545,7 @@ public class CountryDictionarylist : AspNetMaker9_Travel_System_Centralized, IRe
 			}
 
 			// Call Row Rendered event
-			if (CountryDictionary.RowType != 6)
+			if (CountryDictionary.RowType != EW_ROWTYPE_AGGREGATEINIT)
 				CountryDictionary.Row_Rendered();
 		}
 

@@ -297,7 +297,7 @@ public void Page_Main() {
 	} // End Switch
 
 	// Render row
-	MailingList.RowType = 3; // Render edit
+	MailingList.RowType = EW_ROWTYPE_EDIT; // Render edit
 	MailingList.ResetAttrs();
 	RenderRow();
 }
@@ -429,7 +429,7 @@ public void RenderRow() {
 	// Remove
 	// View row
 
-	if (MailingList.RowType == 1) { // View row
+	if (MailingList.RowType == EW_ROWTYPE_VIEW) { // View row
 
 		// RegisterDate
 		MailingList.RegisterDate.ViewValue = MailingList.RegisterDate.CurrentValue;
@@ -508,7 +508,7 @@ public void RenderRow() {
 		MailingList.Remove.LinkCustomAttributes = "";
 		MailingList.Remove.HrefValue = "";
 		MailingList.Remove.TooltipValue = "";
-	} else if (MailingList.RowType == 3) { // Edit row
+	} else if (MailingList.RowType == EW_ROWTYPE_EDIT) { // Edit row
 
 		// RegisterDate
 		MailingList.RegisterDate.EditCustomAttributes = "";
@@ -583,11 +583,11 @@ public void RenderRow() {
 		// Remove
 		MailingList.Remove.HrefValue = "";
 	}
-	if (MailingList.RowType == 2 ||
-		MailingList.RowType == 3 ||
-		MailingList.RowType == 4) // Update field titles
+	if (MailingList.RowType == EW_ROWTYPE_ADD ||
+		MailingList.RowType == EW_ROWTYPE_EDIT ||
+		MailingList.RowType == EW_ROWTYPE_SEARCH) // Update field titles
 		MailingList.SetupFieldTitles();
-	if (MailingList.RowType != 6) MailingList.Row_Rendered();
+	if (MailingList.RowType != EW_ROWTYPE_AGGREGATEINIT) MailingList.Row_Rendered();
 }
 //
 // Validate form

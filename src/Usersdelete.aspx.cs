@@ -386,7 +386,7 @@ public partial class Usersdelete : AspNetMaker9_Travel_System_Centralized {
                 Users.Password.ViewCustomAttributes = "";
 
                 // UserLevel
-                if ((Security.CurrentUserLevel & 16) == 16) {
+                if ((Security.CurrentUserLevel & EW_ALLOW_ADMIN) == EW_ALLOW_ADMIN) {
                     if (ew_NotEmpty(Users.UserLevel.CurrentValue)) {
                         sFilterWrk = "[UserLevelID] = " + ew_AdjustSql(Users.UserLevel.CurrentValue) + "";
                         sSqlWrk = "SELECT [UserLevelName] FROM [dbo].[UserLevels]";

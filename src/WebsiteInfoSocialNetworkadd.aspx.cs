@@ -336,7 +336,7 @@ public partial class WebsiteInfoSocialNetworkadd : AspNetMaker9_Travel_System_Ce
 			}
 
 			// Render row based on row type
-			WebsiteInfoSocialNetwork.RowType = 2; // Render add type
+			WebsiteInfoSocialNetwork.RowType = EW_ROWTYPE_ADD; // Render add type
 
 			// Render row
 			WebsiteInfoSocialNetwork.ResetAttrs();
@@ -490,7 +490,7 @@ public partial class WebsiteInfoSocialNetworkadd : AspNetMaker9_Travel_System_Ce
 			// Sort
 			// Show
 
-			if (WebsiteInfoSocialNetwork.RowType == 1) { // View row
+			if (WebsiteInfoSocialNetwork.RowType == EW_ROWTYPE_VIEW) { // View row
 
 				// ID
 				// SocialNetworkID
@@ -619,7 +619,7 @@ public partial class WebsiteInfoSocialNetworkadd : AspNetMaker9_Travel_System_Ce
 				WebsiteInfoSocialNetwork.Date_Add.LinkCustomAttributes = "";
 				WebsiteInfoSocialNetwork.Date_Add.HrefValue = "";
 				WebsiteInfoSocialNetwork.Date_Add.TooltipValue = "";
-			} else if (WebsiteInfoSocialNetwork.RowType == 2) { // Add row
+			} else if (WebsiteInfoSocialNetwork.RowType == EW_ROWTYPE_ADD) { // Add row
 
 				// SocialNetworkID
 				WebsiteInfoSocialNetwork.SocialNetworkID.EditCustomAttributes = "";
@@ -680,11 +680,11 @@ public partial class WebsiteInfoSocialNetworkadd : AspNetMaker9_Travel_System_Ce
 				// Date_Add
 				WebsiteInfoSocialNetwork.Date_Add.HrefValue = "";
 			}
-			if (WebsiteInfoSocialNetwork.RowType == 2 || WebsiteInfoSocialNetwork.RowType == 3 || WebsiteInfoSocialNetwork.RowType == 4) // Add/Edit/Search row
+			if (WebsiteInfoSocialNetwork.RowType == EW_ROWTYPE_ADD || WebsiteInfoSocialNetwork.RowType == EW_ROWTYPE_EDIT || WebsiteInfoSocialNetwork.RowType == EW_ROWTYPE_SEARCH) // Add/Edit/Search row
 				WebsiteInfoSocialNetwork.SetupFieldTitles();
 
 			// Call Row Rendered event
-			if (WebsiteInfoSocialNetwork.RowType != 6)
+			if (WebsiteInfoSocialNetwork.RowType != EW_ROWTYPE_AGGREGATEINIT)
 				WebsiteInfoSocialNetwork.Row_Rendered();
 		}
 

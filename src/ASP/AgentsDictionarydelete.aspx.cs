@@ -189,7 +189,7 @@ AgentsDictionary_delete.RecCnt = 0;
 while (AgentsDictionary_delete.Recordset.Read()) {
 	AgentsDictionary_delete.RecCnt += 1;
 	AgentsDictionary.ResetAttrs();
-	AgentsDictionary.RowType = 1;
+	AgentsDictionary.RowType = EW_ROWTYPE_VIEW;
 
 	// Get the field contents
 	AgentsDictionary_delete.LoadRowValues(ref AgentsDictionary_delete.Recordset);

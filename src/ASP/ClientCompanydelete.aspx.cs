@@ -95,7 +95,7 @@ namespace ASP {
             while (ClientCompany_delete.Recordset.Read()) {
                 ClientCompany_delete.RecCnt++;
                 ((AspNetMaker9_Travel_System_Centralized.cTable)(ClientCompany)).ResetAttrs();
-                ((AspNetMaker9_Travel_System_Centralized.cTable)(ClientCompany)).RowType = 1;
+                ((AspNetMaker9_Travel_System_Centralized.cTable)(ClientCompany)).RowType = EW_ROWTYPE_VIEW;
                 ClientCompany_delete.LoadRowValues(ref ClientCompany_delete.Recordset);
                 ClientCompany_delete.RenderRow();
                 @__w.Write("\r\n\t<tr");

@@ -122,7 +122,7 @@ ClientContactType_delete.ValidateRequired = true; // uses JavaScript validation
             {
                 ClientContactType_delete.RecCnt += 1;
                 ClientContactType.ResetAttrs();
-                ClientContactType.RowType = 1; // view
+                ClientContactType.RowType = EW_ROWTYPE_VIEW; // view
 
                 ClientContactType_delete.LoadRowValues(ref ClientContactType_delete.Recordset);
                 ClientContactType_delete.RenderRow();

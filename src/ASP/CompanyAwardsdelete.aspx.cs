@@ -92,7 +92,7 @@ namespace ASP {
             while (CompanyAwards_delete.Recordset.Read()) {
                 CompanyAwards_delete.RecCnt = checked(CompanyAwards_delete.RecCnt + 1);
                 CompanyAwards.ResetAttrs();
-                CompanyAwards.RowType = 1; // View		
+                CompanyAwards.RowType = EW_ROWTYPE_VIEW; // View		
                 CompanyAwards_delete.LoadRowValues(ref CompanyAwards_delete.Recordset); // Load row values
 
                 // Render row

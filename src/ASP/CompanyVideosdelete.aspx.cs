@@ -92,7 +92,7 @@ namespace ASP {
             ; CompanyVideos_delete.Recordset.Read(); ) {
                 CompanyVideos_delete.RecCnt = checked(CompanyVideos_delete.RecCnt + 1);
                 CompanyVideos.ResetAttrs();
-                CompanyVideos.RowType = 1;
+                CompanyVideos.RowType = EW_ROWTYPE_VIEW;
                 CompanyVideos_delete.LoadRowValues(ref CompanyVideos_delete.Recordset);
                 CompanyVideos_delete.RenderRow();
                 @__w.Write("\r\n\t<tr");

@@ -536,7 +536,7 @@ namespace ASP {
                         CountryDictionary_list.StopRec = CountryDictionary.GridAddRowCount;
                     }
                 }
-                CountryDictionary.RowType = 6;
+                CountryDictionary.RowType = EW_ROWTYPE_AGGREGATEINIT;
                 CountryDictionary.ResetAttrs();
                 CountryDictionary_list.RenderRow();
                 CountryDictionary_list.RowCnt = 0;
@@ -558,7 +558,7 @@ namespace ASP {
                         else {
                             CountryDictionary_list.LoadRowValues(ref CountryDictionary_list.Recordset);
                         }
-                        CountryDictionary.RowType = 1;
+                        CountryDictionary.RowType = EW_ROWTYPE_VIEW;
                         AspNetMaker9_Travel_System_Centralized.ew_SetAttr(ref CountryDictionary.RowAttrs, new string[,] {
                                     {
                                         "onmouseover", 

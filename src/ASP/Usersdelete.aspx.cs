@@ -124,7 +124,7 @@ namespace ASP {
                 
                 ((AspNetMaker9_Travel_System_Centralized.cTable)(Users)).ResetAttrs();
                 
-                ((AspNetMaker9_Travel_System_Centralized.cTable)(Users)).RowType = 1;
+                ((AspNetMaker9_Travel_System_Centralized.cTable)(Users)).RowType = EW_ROWTYPE_VIEW;
                 // Render row
                 
                 Users_delete.LoadRowValues(ref Users_delete.Recordset); // Load row values
