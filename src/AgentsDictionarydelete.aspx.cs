@@ -357,7 +357,7 @@ public partial class AgentsDictionarydelete : AspNetMaker9_Travel_System_Central
             }
 
             // Call Recordset Selected event
-            AgentsDictionary.Recordset_Selected((System.Data.Common.DbDataReader)drTmp);
+            AgentsDictionary.Recordset_Selected(drTmp);
             return drTmp;
         }
 

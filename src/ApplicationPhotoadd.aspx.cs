@@ -340,7 +340,7 @@ public class ApplicationPhotoadd : AspNetMaker9_Travel_System_Centralized, IRequ
                     ApplicationPhoto.CurrentAction = "I"; // Form error, reset action
                     ApplicationPhoto.EventCancelled = true;
                     RestoreFormValues();
-                    FailureMessage = (string)gsFormError;
+                    FailureMessage = gsFormError;
                 }
             } else {
                 CopyRecord = true;
@@ -711,7 +711,7 @@ public class ApplicationPhotoadd : AspNetMaker9_Travel_System_Centralized, IRequ
                         Convert.ToString(ApplicationPhoto.Photo.ViewValue) : Convert.ToString(ApplicationPhoto.Photo.CurrentValue)); // Add prefix/suffix
                     ApplicationPhoto.Photo.LinkAttrs["target"] = "_blank"; // Add target
                     if (ApplicationPhoto.Export != "")
-                        ApplicationPhoto.Photo.HrefValue = ew_ConvertFullUrl(Convert.ToString(ApplicationPhoto.Photo.HrefValue));
+                        ApplicationPhoto.Photo.HrefValue = ew_ConvertFullUrl(ApplicationPhoto.Photo.HrefValue);
                 } else {
                     ApplicationPhoto.Photo.HrefValue = "";
                 }
@@ -830,7 +830,7 @@ public class ApplicationPhotoadd : AspNetMaker9_Travel_System_Centralized, IRequ
                         Convert.ToString(ApplicationPhoto.Photo.EditValue) : Convert.ToString(ApplicationPhoto.Photo.CurrentValue)); // Add prefix/suffix
                     ApplicationPhoto.Photo.LinkAttrs["target"] = "_blank"; // Add target
                     if (ApplicationPhoto.Export != "")
-                        ApplicationPhoto.Photo.HrefValue = ew_ConvertFullUrl(Convert.ToString(ApplicationPhoto.Photo.HrefValue));
+                        ApplicationPhoto.Photo.HrefValue = ew_ConvertFullUrl(ApplicationPhoto.Photo.HrefValue);
                 } else {
                     ApplicationPhoto.Photo.HrefValue = "";
                 }

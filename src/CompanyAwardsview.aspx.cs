@@ -172,7 +172,7 @@ public class CompanyAwardsview : AspNetMaker9_Travel_System_Centralized, System.
         public bool IsPageRequest() {
             if (CompanyAwards.UseTokenInUrl) {
                 bool IsPageRequest = false;
-                if (ObjForm != null) IsPageRequest = ((string)CompanyAwards.TableVar == (string)ObjForm.GetValue("t"));
+                if (ObjForm != null) IsPageRequest = (CompanyAwards.TableVar == (string)ObjForm.GetValue("t"));
                 if (ew_Get("t") != "") IsPageRequest = (CompanyAwards.TableVar == ew_Get("t"));
                 return IsPageRequest;
             } else {
@@ -645,7 +645,7 @@ public class CompanyAwardsview : AspNetMaker9_Travel_System_Centralized, System.
                 if (!Microsoft.VisualBasic.Information.IsDBNull(CompanyAwards.Photo.Upload.DbValue)) {
                     CompanyAwards.Photo.HrefValue = ew_UploadPathEx(Convert.ToString(false), CompanyAwards.Photo.UploadPath) + (ew_NotEmpty(CompanyAwards.Photo.ViewValue) ? Convert.ToString(CompanyAwards.Photo.ViewValue) : Convert.ToString(CompanyAwards.Photo.CurrentValue));
                     CompanyAwards.Photo.LinkAttrs["target"] = "_blank"; // Add target
-                    if (CompanyAwards.Export != "") CompanyAwards.Photo.HrefValue = ew_ConvertFullUrl(Convert.ToString(CompanyAwards.Photo.HrefValue));
+                    if (CompanyAwards.Export != "") CompanyAwards.Photo.HrefValue = ew_ConvertFullUrl(CompanyAwards.Photo.HrefValue);
                 } else {
                     CompanyAwards.Photo.HrefValue = "";
                 }

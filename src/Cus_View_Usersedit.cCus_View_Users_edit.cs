@@ -558,7 +558,7 @@ string sReturnUrl;
 					rsold = this.Conn.GetDataReader(sSqlChk);
 					if (rsold.Read()) {
 						string sIdxErrMsg = this.Language.Phrase("DupIndex").Replace("%f", Cus_View_Users.Username.FldCaption);
-						sIdxErrMsg = sIdxErrMsg.Replace("%v", Convert.ToString(ew_HtmlEncode(Cus_View_Users.Username.CurrentValue)));
+						sIdxErrMsg = sIdxErrMsg.Replace("%v", ew_HtmlEncode(Cus_View_Users.Username.CurrentValue));
 						this.FailureMessage = sIdxErrMsg;
 						return false;
 					}

@@ -493,7 +493,7 @@ public void RenderRow() {
 		if (! Information.IsDBNull(MailingList.zEmail.CurrentValue)) {
 			MailingList.zEmail.HrefValue = "mailto:" + Interaction.IIf(ew_NotEmpty(MailingList.zEmail.ViewValue), Convert.ToString(MailingList.zEmail.ViewValue), Convert.ToString(MailingList.zEmail.CurrentValue)); // Add prefix/suffix
 			MailingList.zEmail.LinkAttrs["target"] = "_blank"; // Add target
-			if (MailingList.Export != "") MailingList.zEmail.HrefValue = ew_ConvertFullUrl(Convert.ToString(MailingList.zEmail.HrefValue));
+			if (MailingList.Export != "") MailingList.zEmail.HrefValue = ew_ConvertFullUrl(MailingList.zEmail.HrefValue);
 		} else {
 			MailingList.zEmail.HrefValue = "";
 		}
@@ -572,7 +572,7 @@ public void RenderRow() {
 		if (! Information.IsDBNull(MailingList.zEmail.CurrentValue)) {
 			MailingList.zEmail.HrefValue = "mailto:" + Interaction.IIf(ew_NotEmpty(MailingList.zEmail.EditValue), Convert.ToString(MailingList.zEmail.EditValue), Convert.ToString(MailingList.zEmail.CurrentValue)); // Add prefix/suffix
 			MailingList.zEmail.LinkAttrs["target"] = "_blank"; // Add target
-			if (MailingList.Export != "") MailingList.zEmail.HrefValue = ew_ConvertFullUrl(Convert.ToString(MailingList.zEmail.HrefValue));
+			if (MailingList.Export != "") MailingList.zEmail.HrefValue = ew_ConvertFullUrl(MailingList.zEmail.HrefValue);
 		} else {
 			MailingList.zEmail.HrefValue = "";
 		}

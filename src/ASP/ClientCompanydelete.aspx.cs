@@ -58,7 +58,7 @@ namespace ASP {
             @__w.Write(Language.Phrase("Delete"));
             @__w.Write("&nbsp;");
             @__w.Write(Language.Phrase("TblTypeTABLE"));
-            @__w.Write(((AspNetMaker9_Travel_System_Centralized.cTable)(ClientCompany)).TableCaption);
+            @__w.Write(ClientCompany.TableCaption);
             @__w.Write("</p>\r\n<p class=\"aspnetmaker\"><a href=\"");
             @__w.Write(ClientCompany.ReturnUrl);
             @__w.Write("\">");
@@ -82,7 +82,7 @@ namespace ASP {
             }
 
             @__w.Write("\r\n<table class=\"ewGrid\"><tr><td class=\"ewGridContent\">\r\n<div class=\"ewGridMiddlePanel\">\r\n<table cellspacing=\"0\" class=\"ewTable ewTableSeparate\">\r\n");
-            @__w.Write(((AspNetMaker9_Travel_System_Centralized.cTable)(ClientCompany)).TableCustomInnerHtml);
+            @__w.Write(ClientCompany.TableCustomInnerHtml);
             @__w.Write("\r\n\t<thead>\r\n\t<tr class=\"ewTableHeader\">\r\n\t\t<td valign=\"top\">");
             @__w.Write(ClientCompany.ClientID.FldCaption);
             @__w.Write("</td>\r\n\t\t<td valign=\"top\">");
@@ -94,12 +94,12 @@ namespace ASP {
             ClientCompany_delete.RecCnt = 0;
             while (ClientCompany_delete.Recordset.Read()) {
                 ClientCompany_delete.RecCnt++;
-                ((AspNetMaker9_Travel_System_Centralized.cTable)(ClientCompany)).ResetAttrs();
-                ((AspNetMaker9_Travel_System_Centralized.cTable)(ClientCompany)).RowType = EW_ROWTYPE_VIEW;
+                ClientCompany.ResetAttrs();
+                ClientCompany.RowType = EW_ROWTYPE_VIEW;
                 ClientCompany_delete.LoadRowValues(ref ClientCompany_delete.Recordset);
                 ClientCompany_delete.RenderRow();
                 @__w.Write("\r\n\t<tr");
-                @__w.Write(((AspNetMaker9_Travel_System_Centralized.cTable)(ClientCompany)).RowAttributes);
+                @__w.Write(ClientCompany.RowAttributes);
                 @__w.Write(">\r\n\t\t<td");
                 @__w.Write(ClientCompany.ClientID.CellAttributes);
                 @__w.Write(">\r\n<div");

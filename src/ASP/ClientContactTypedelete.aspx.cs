@@ -17,7 +17,8 @@ namespace ASP
             {
                 global::ASP.ClientContactTypedelete.@__stringResource = this.@ReadStringResource();
                 string[] dependencies;
-                ((string[])(dependencies = new string[6]))[0] = "~/admin/ClientContactTypedelete.aspx";
+                dependencies = new string[6];
+                dependencies[0] = "~/admin/ClientContactTypedelete.aspx";
                 dependencies[1] = "~/admin/ewmenu.ascx";
                 dependencies[2] = "~/admin/ewmenu.ascx.vb";
                 dependencies[3] = "~/admin/masterpage.master";

@@ -48,7 +48,7 @@ namespace ASP
         {
             __w.Write("\r\n");
 
-if (AspNetMaker9_Travel_System_Centralized.ew_Empty(((AspNetMaker9_Travel_System_Centralized.cTable)(CompanyAwards)).Export)) { 
+if (AspNetMaker9_Travel_System_Centralized.ew_Empty(CompanyAwards.Export)) { 
             this.WriteUTF8ResourceString(__w, 14987, 558, true);
             __w.Write("\r\nCompanyAwards_view.ValidateRequired = true; // uses JavaScript validation\r\n");
             this.WriteUTF8ResourceString(__w, 15545, 346, true);
@@ -57,13 +57,13 @@ if (AspNetMaker9_Travel_System_Centralized.ew_Empty(((AspNetMaker9_Travel_System
             __w.Write(Language.Phrase("View"));
             __w.Write("&nbsp;");
             __w.Write(Language.Phrase("TblTypeTABLE"));
-            __w.Write(((AspNetMaker9_Travel_System_Centralized.cTable)(CompanyAwards)).TableCaption);
+            __w.Write(CompanyAwards.TableCaption);
             __w.Write("\r\n&nbsp;&nbsp;");
 
 CompanyAwards_view.ExportOptions.Render("body");
             __w.Write("\r\n</p>\r\n");
 
-if (AspNetMaker9_Travel_System_Centralized.ew_Empty(((AspNetMaker9_Travel_System_Centralized.cTable)(CompanyAwards)).Export)) { 
+if (AspNetMaker9_Travel_System_Centralized.ew_Empty(CompanyAwards.Export)) { 
             __w.Write("\r\n<p class=\"aspnetmaker\">\r\n<a href=\"");
             __w.Write(CompanyAwards_view.ListUrl);
             __w.Write("\">");
@@ -102,7 +102,7 @@ if (AspNetMaker9_Travel_System_Centralized.ew_Empty(((AspNetMaker9_Travel_System
             __w.Write("\r\n<a href=\"CompanyAwardsDictionarylist.aspx?");
             __w.Write("showmaster");
             __w.Write("=CompanyAwards&AwardsID=");
-            __w.Write(AspNetMaker9_Travel_System_Centralized.ew_UrlEncode(System.Convert.ToString(((object)(this.CompanyAwards.AwardsID.CurrentValue)))));
+            __w.Write(AspNetMaker9_Travel_System_Centralized.ew_UrlEncode(System.Convert.ToString(this.CompanyAwards.AwardsID.CurrentValue)));
             __w.Write("\">");
             __w.Write(Language.Phrase("ViewPageDetailLink"));
             __w.Write(Language.TablePhrase("CompanyAwardsDictionary", "TblCaption"));
@@ -118,39 +118,39 @@ CompanyAwards_view.ShowMessage();
 
  if ((this.CompanyAwards.Name_Unused.Visible)) { 
             __w.Write("\r\n\t<tr id=\"r_Name_Unused\"");
-            __w.Write(((AspNetMaker9_Travel_System_Centralized.cTable)(CompanyAwards)).RowAttributes);
+            __w.Write(CompanyAwards.RowAttributes);
             __w.Write(">\r\n\t\t<td class=\"ewTableHeader\">");
             __w.Write(this.CompanyAwards.Name_Unused.FldCaption);
             __w.Write("</td>\r\n\t\t<td");
-            __w.Write(((object)(this.CompanyAwards.Name_Unused.CellAttributes)));
+            __w.Write(this.CompanyAwards.Name_Unused.CellAttributes);
             __w.Write(">\r\n<div");
-            __w.Write(((object)(this.CompanyAwards.Name_Unused.ViewAttributes)));
+            __w.Write(this.CompanyAwards.Name_Unused.ViewAttributes);
             __w.Write(">");
-            __w.Write(((object)(this.CompanyAwards.Name_Unused.ViewValue)));
+            __w.Write(this.CompanyAwards.Name_Unused.ViewValue);
             __w.Write("</div>\r\n</td>\r\n\t</tr>\r\n");
  }
 
  if ((this.CompanyAwards.Domain.Visible)) { 
             __w.Write("\r\n\t<tr id=\"r_Domain\"");
-            __w.Write(((AspNetMaker9_Travel_System_Centralized.cTable)(CompanyAwards)).RowAttributes);
+            __w.Write(CompanyAwards.RowAttributes);
             __w.Write(">\r\n\t\t<td class=\"ewTableHeader\">");
             __w.Write(this.CompanyAwards.Domain.FldCaption);
             __w.Write("</td>\r\n\t\t<td");
-            __w.Write(((object)(this.CompanyAwards.Domain.CellAttributes)));
+            __w.Write(this.CompanyAwards.Domain.CellAttributes);
             __w.Write(">\r\n<div");
-            __w.Write(((object)(this.CompanyAwards.Domain.ViewAttributes)));
+            __w.Write(this.CompanyAwards.Domain.ViewAttributes);
             __w.Write(">");
-            __w.Write(((object)(this.CompanyAwards.Domain.ViewValue)));
+            __w.Write(this.CompanyAwards.Domain.ViewValue);
             __w.Write("</div>\r\n</td>\r\n\t</tr>\r\n");
  }
 
  if ((this.CompanyAwards.Photo.Visible)) { 
             __w.Write("\r\n\t<tr id=\"r_Photo\"");
-            __w.Write(((AspNetMaker9_Travel_System_Centralized.cTable)(CompanyAwards)).RowAttributes);
+            __w.Write(CompanyAwards.RowAttributes);
             __w.Write(">\r\n\t\t<td class=\"ewTableHeader\">");
             __w.Write(this.CompanyAwards.Photo.FldCaption);
             __w.Write("</td>\r\n\t\t<td");
-            __w.Write(((object)(this.CompanyAwards.Photo.CellAttributes)));
+            __w.Write(this.CompanyAwards.Photo.CellAttributes);
             __w.Write(">\r\n");
 
  if ((AspNetMaker9_Travel_System_Centralized.ew_NotEmpty(this.CompanyAwards.Photo.LinkAttributes)))
@@ -160,14 +160,14 @@ CompanyAwards_view.ShowMessage();
             __w.Write("\r\n<a");
             __w.Write(this.CompanyAwards.Photo.LinkAttributes);
             __w.Write(">");
-            __w.Write(((object)(this.CompanyAwards.Photo.ViewValue)));
+            __w.Write(this.CompanyAwards.Photo.ViewValue);
             __w.Write("</a>\r\n");
  }
  }
 	else
 	{
 		if (!(Microsoft.VisualBasic.Information.IsDBNull(this.CompanyAwards.Photo.Upload.DbValue)))  { 
-            __w.Write(((object)(this.CompanyAwards.Photo.ViewValue)));
+            __w.Write(this.CompanyAwards.Photo.ViewValue);
             __w.Write("\r\n");
  }  
  }
@@ -176,37 +176,37 @@ CompanyAwards_view.ShowMessage();
 
  if ((this.CompanyAwards.Sort.Visible)) { 
             __w.Write("\r\n\t<tr id=\"r_Sort\"");
-            __w.Write(((AspNetMaker9_Travel_System_Centralized.cTable)(CompanyAwards)).RowAttributes);
+            __w.Write(CompanyAwards.RowAttributes);
             __w.Write(">\r\n\t\t<td class=\"ewTableHeader\">");
             __w.Write(this.CompanyAwards.Sort.FldCaption);
             __w.Write("</td>\r\n\t\t<td");
-            __w.Write(((object)(this.CompanyAwards.Sort.CellAttributes)));
+            __w.Write(this.CompanyAwards.Sort.CellAttributes);
             __w.Write(">\r\n<div");
-            __w.Write(((object)(this.CompanyAwards.Sort.ViewAttributes)));
+            __w.Write(this.CompanyAwards.Sort.ViewAttributes);
             __w.Write(">");
-            __w.Write(((object)(this.CompanyAwards.Sort.ViewValue)));
+            __w.Write(this.CompanyAwards.Sort.ViewValue);
             __w.Write("</div>\r\n</td>\r\n\t</tr>\r\n");
  }
 
  if ((this.CompanyAwards.Show.Visible)) { 
             __w.Write("\r\n\t<tr id=\"r_Show\"");
-            __w.Write(((AspNetMaker9_Travel_System_Centralized.cTable)(CompanyAwards)).RowAttributes);
+            __w.Write(CompanyAwards.RowAttributes);
             __w.Write(">\r\n\t\t<td class=\"ewTableHeader\">");
             __w.Write(this.CompanyAwards.Show.FldCaption);
             __w.Write("</td>\r\n\t\t<td");
-            __w.Write(((object)(this.CompanyAwards.Show.CellAttributes)));
+            __w.Write(this.CompanyAwards.Show.CellAttributes);
             __w.Write(">\r\n");
 
  if ((System.Convert.ToString(this.CompanyAwards.Show.CurrentValue) == "1"))
 	{ 
             __w.Write("\r\n<input type=\"checkbox\" value=\"");
-            __w.Write(((object)(this.CompanyAwards.Show.ViewValue)));
+            __w.Write(this.CompanyAwards.Show.ViewValue);
             __w.Write("\" checked onclick=\"this.form.reset();\" disabled=\"disabled\" />\r\n");
  }
 	else
 	{
             __w.Write("\r\n<input type=\"checkbox\" value=\"");
-            __w.Write(((object)(this.CompanyAwards.Show.ViewValue)));
+            __w.Write(this.CompanyAwards.Show.ViewValue);
             __w.Write("\" onclick=\"this.form.reset();\" disabled=\"disabled\" />\r\n");
  }  
             __w.Write("</td>\r\n\t</tr>\r\n");
@@ -214,64 +214,64 @@ CompanyAwards_view.ShowMessage();
 
  if ((this.CompanyAwards.UserID_Add.Visible)) { 
             __w.Write("\r\n\t<tr id=\"r_UserID_Add\"");
-            __w.Write(((AspNetMaker9_Travel_System_Centralized.cTable)(CompanyAwards)).RowAttributes);
+            __w.Write(CompanyAwards.RowAttributes);
             __w.Write(">\r\n\t\t<td class=\"ewTableHeader\">");
             __w.Write(this.CompanyAwards.UserID_Add.FldCaption);
             __w.Write("</td>\r\n\t\t<td");
-            __w.Write(((object)(this.CompanyAwards.UserID_Add.CellAttributes)));
+            __w.Write(this.CompanyAwards.UserID_Add.CellAttributes);
             __w.Write(">\r\n<div");
-            __w.Write(((object)(this.CompanyAwards.UserID_Add.ViewAttributes)));
+            __w.Write(this.CompanyAwards.UserID_Add.ViewAttributes);
             __w.Write(">");
-            __w.Write(((object)(this.CompanyAwards.UserID_Add.ViewValue)));
+            __w.Write(this.CompanyAwards.UserID_Add.ViewValue);
             __w.Write("</div>\r\n</td>\r\n\t</tr>\r\n");
  }
 
  if ((this.CompanyAwards.Date_Add.Visible)) { 
             __w.Write("\r\n\t<tr id=\"r_Date_Add\"");
-            __w.Write(((AspNetMaker9_Travel_System_Centralized.cTable)(CompanyAwards)).RowAttributes);
+            __w.Write(CompanyAwards.RowAttributes);
             __w.Write(">\r\n\t\t<td class=\"ewTableHeader\">");
             __w.Write(this.CompanyAwards.Date_Add.FldCaption);
             __w.Write("</td>\r\n\t\t<td");
-            __w.Write(((object)(this.CompanyAwards.Date_Add.CellAttributes)));
+            __w.Write(this.CompanyAwards.Date_Add.CellAttributes);
             __w.Write(">\r\n<div");
-            __w.Write(((object)(this.CompanyAwards.Date_Add.ViewAttributes)));
+            __w.Write(this.CompanyAwards.Date_Add.ViewAttributes);
             __w.Write(">");
-            __w.Write(((object)(this.CompanyAwards.Date_Add.ViewValue)));
+            __w.Write(this.CompanyAwards.Date_Add.ViewValue);
             __w.Write("</div>\r\n</td>\r\n\t</tr>\r\n");
  }
 
  if ((this.CompanyAwards.UserID_Edit.Visible)) { 
             __w.Write("\r\n\t<tr id=\"r_UserID_Edit\"");
-            __w.Write(((AspNetMaker9_Travel_System_Centralized.cTable)(CompanyAwards)).RowAttributes);
+            __w.Write(CompanyAwards.RowAttributes);
             __w.Write(">\r\n\t\t<td class=\"ewTableHeader\">");
             __w.Write(this.CompanyAwards.UserID_Edit.FldCaption);
             __w.Write("</td>\r\n\t\t<td");
-            __w.Write(((object)(this.CompanyAwards.UserID_Edit.CellAttributes)));
+            __w.Write(this.CompanyAwards.UserID_Edit.CellAttributes);
             __w.Write(">\r\n<div");
-            __w.Write(((object)(this.CompanyAwards.UserID_Edit.ViewAttributes)));
+            __w.Write(this.CompanyAwards.UserID_Edit.ViewAttributes);
             __w.Write(">");
-            __w.Write(((object)(this.CompanyAwards.UserID_Edit.ViewValue)));
+            __w.Write(this.CompanyAwards.UserID_Edit.ViewValue);
             __w.Write("</div>\r\n</td>\r\n\t</tr>\r\n");
  }
 
  if ((this.CompanyAwards.Date_Edit.Visible)) { 
             __w.Write("\r\n\t<tr id=\"r_Date_Edit\"");
-            __w.Write(((AspNetMaker9_Travel_System_Centralized.cTable)(CompanyAwards)).RowAttributes);
+            __w.Write(CompanyAwards.RowAttributes);
             __w.Write(">\r\n\t\t<td class=\"ewTableHeader\">");
             __w.Write(this.CompanyAwards.Date_Edit.FldCaption);
             __w.Write("</td>\r\n\t\t<td");
-            __w.Write(((object)(this.CompanyAwards.Date_Edit.CellAttributes)));
+            __w.Write(this.CompanyAwards.Date_Edit.CellAttributes);
             __w.Write(">\r\n<div");
-            __w.Write(((object)(this.CompanyAwards.Date_Edit.ViewAttributes)));
+            __w.Write(this.CompanyAwards.Date_Edit.ViewAttributes);
             __w.Write(">");
-            __w.Write(((object)(this.CompanyAwards.Date_Edit.ViewValue)));
+            __w.Write(this.CompanyAwards.Date_Edit.ViewValue);
             __w.Write("</div>\r\n</td>\r\n\t</tr>\r\n");
  }
             __w.Write("\r\n</table>\r\n</div>\r\n</td></tr></table>\r\n<p />\r\n");
 
 CompanyAwards_view.ShowPageFooter();
 
-if (AspNetMaker9_Travel_System_Centralized.ew_Empty(((AspNetMaker9_Travel_System_Centralized.cTable)(CompanyAwards)).Export)) { 
+if (AspNetMaker9_Travel_System_Centralized.ew_Empty(CompanyAwards.Export)) { 
             __w.Write("\r\n<script language=\"JavaScript\" type=\"text/javascript\">\r\n<!--\r\n// Write your table-specific startup script here\r\n// document.write(\"page loaded\");\r\n//-->\r\n</script>\r\n");
  } 
         }

@@ -40,7 +40,7 @@ namespace ASP
 		private void __RenderContent(System.Web.UI.HtmlTextWriter __w, System.Web.UI.Control parameterContainer)
 		{
 			__w.Write("\r\n");
-			if (AspNetMaker9_Travel_System_Centralized.ew_Empty(((AspNetMaker9_Travel_System_Centralized.cTable)(this.CompanyFAQDictionary)).Export))
+			if (AspNetMaker9_Travel_System_Centralized.ew_Empty(this.CompanyFAQDictionary.Export))
 			{
 				this.WriteUTF8ResourceString(__w, 4881, 607, true);
 				__w.Write("\r\nCompanyFAQDictionary_view.ValidateRequired = true; // uses JavaScript validatio" +
@@ -51,11 +51,11 @@ namespace ASP
 			__w.Write(Language.Phrase("View"));
 			__w.Write("&nbsp;");
 			__w.Write(Language.Phrase("TblTypeTABLE"));
-			__w.Write(((AspNetMaker9_Travel_System_Centralized.cTable)(this.CompanyFAQDictionary)).TableCaption);
+			__w.Write(this.CompanyFAQDictionary.TableCaption);
 			__w.Write("\r\n&nbsp;&nbsp;");
 			this.CompanyFAQDictionary_view.ExportOptions.Render("body");
 			__w.Write("\r\n</p>\r\n");
-			if (AspNetMaker9_Travel_System_Centralized.ew_Empty(((AspNetMaker9_Travel_System_Centralized.cTable)(this.CompanyFAQDictionary)).Export))
+			if (AspNetMaker9_Travel_System_Centralized.ew_Empty(this.CompanyFAQDictionary.Export))
 			{
 				__w.Write("\r\n<p class=\"aspnetmaker\">\r\n<a href=\"");
 				__w.Write(this.CompanyFAQDictionary_view.ListUrl);
@@ -95,7 +95,7 @@ namespace ASP
 			if (this.CompanyFAQDictionary.FAQID.Visible)
 			{
 				__w.Write("\r\n\t<tr id=\"r_FAQID\"");
-				__w.Write(((AspNetMaker9_Travel_System_Centralized.cTable)(this.CompanyFAQDictionary)).RowAttributes);
+				__w.Write(this.CompanyFAQDictionary.RowAttributes);
 				__w.Write(">\r\n\t\t<td class=\"ewTableHeader\">");
 				__w.Write(this.CompanyFAQDictionary.FAQID.FldCaption);
 				__w.Write("</td>\r\n\t\t<td");
@@ -109,7 +109,7 @@ namespace ASP
 			if (this.CompanyFAQDictionary.LanguageID.Visible)
 			{
 				__w.Write("\r\n\t<tr id=\"r_LanguageID\"");
-				__w.Write(((AspNetMaker9_Travel_System_Centralized.cTable)(this.CompanyFAQDictionary)).RowAttributes);
+				__w.Write(this.CompanyFAQDictionary.RowAttributes);
 				__w.Write(">\r\n\t\t<td class=\"ewTableHeader\">");
 				__w.Write(this.CompanyFAQDictionary.LanguageID.FldCaption);
 				__w.Write("</td>\r\n\t\t<td");
@@ -123,7 +123,7 @@ namespace ASP
 			if (this.CompanyFAQDictionary.Question.Visible)
 			{
 				__w.Write("\r\n\t<tr id=\"r_Question\"");
-				__w.Write(((AspNetMaker9_Travel_System_Centralized.cTable)(this.CompanyFAQDictionary)).RowAttributes);
+				__w.Write(this.CompanyFAQDictionary.RowAttributes);
 				__w.Write(">\r\n\t\t<td class=\"ewTableHeader\">");
 				__w.Write(this.CompanyFAQDictionary.Question.FldCaption);
 				__w.Write("</td>\r\n\t\t<td");
@@ -137,7 +137,7 @@ namespace ASP
 			if (this.CompanyFAQDictionary.Answer.Visible)
 			{
 				__w.Write("\r\n\t<tr id=\"r_Answer\"");
-				__w.Write(((AspNetMaker9_Travel_System_Centralized.cTable)(this.CompanyFAQDictionary)).RowAttributes);
+				__w.Write(this.CompanyFAQDictionary.RowAttributes);
 				__w.Write(">\r\n\t\t<td class=\"ewTableHeader\">");
 				__w.Write(this.CompanyFAQDictionary.Answer.FldCaption);
 				__w.Write("</td>\r\n\t\t<td");
@@ -151,7 +151,7 @@ namespace ASP
 			if (this.CompanyFAQDictionary.UserID_Add.Visible)
 			{
 				__w.Write("\r\n\t<tr id=\"r_UserID_Add\"");
-				__w.Write(((AspNetMaker9_Travel_System_Centralized.cTable)(this.CompanyFAQDictionary)).RowAttributes);
+				__w.Write(this.CompanyFAQDictionary.RowAttributes);
 				__w.Write(">\r\n\t\t<td class=\"ewTableHeader\">");
 				__w.Write(this.CompanyFAQDictionary.UserID_Add.FldCaption);
 				__w.Write("</td>\r\n\t\t<td");
@@ -165,7 +165,7 @@ namespace ASP
 			if (this.CompanyFAQDictionary.Date_Add.Visible)
 			{
 				__w.Write("\r\n\t<tr id=\"r_Date_Add\"");
-				__w.Write(((AspNetMaker9_Travel_System_Centralized.cTable)(this.CompanyFAQDictionary)).RowAttributes);
+				__w.Write(this.CompanyFAQDictionary.RowAttributes);
 				__w.Write(">\r\n\t\t<td class=\"ewTableHeader\">");
 				__w.Write(this.CompanyFAQDictionary.Date_Add.FldCaption);
 				__w.Write("</td>\r\n\t\t<td");
@@ -179,7 +179,7 @@ namespace ASP
 			if (this.CompanyFAQDictionary.UserID_Edit.Visible)
 			{
 				__w.Write("\r\n\t<tr id=\"r_UserID_Edit\"");
-				__w.Write(((AspNetMaker9_Travel_System_Centralized.cTable)(this.CompanyFAQDictionary)).RowAttributes);
+				__w.Write(this.CompanyFAQDictionary.RowAttributes);
 				__w.Write(">\r\n\t\t<td class=\"ewTableHeader\">");
 				__w.Write(this.CompanyFAQDictionary.UserID_Edit.FldCaption);
 				__w.Write("</td>\r\n\t\t<td");
@@ -193,7 +193,7 @@ namespace ASP
 			if (this.CompanyFAQDictionary.Date_Edit.Visible)
 			{
 				__w.Write("\r\n\t<tr id=\"r_Date_Edit\"");
-				__w.Write(((AspNetMaker9_Travel_System_Centralized.cTable)(this.CompanyFAQDictionary)).RowAttributes);
+				__w.Write(this.CompanyFAQDictionary.RowAttributes);
 				__w.Write(">\r\n\t\t<td class=\"ewTableHeader\">");
 				__w.Write(this.CompanyFAQDictionary.Date_Edit.FldCaption);
 				__w.Write("</td>\r\n\t\t<td");
@@ -206,7 +206,7 @@ namespace ASP
 			}
 			__w.Write("\r\n</table>\r\n</div>\r\n</td></tr></table>\r\n<p />\r\n");
 			this.CompanyFAQDictionary_view.ShowPageFooter();
-			if (AspNetMaker9_Travel_System_Centralized.ew_Empty(((AspNetMaker9_Travel_System_Centralized.cTable)(this.CompanyFAQDictionary)).Export)) __w.Write("\r\n<script language=\"JavaScript\" type=\"text/javascript\">\r\n<!--\r\n// Write your table" +
+			if (AspNetMaker9_Travel_System_Centralized.ew_Empty(this.CompanyFAQDictionary.Export)) __w.Write("\r\n<script language=\"JavaScript\" type=\"text/javascript\">\r\n<!--\r\n// Write your table" +
 					"-specific startup script here\r\n// document.write(\"page loaded\");\r\n//-->\r\n</script>\r" +
 					"\n");
 		}

@@ -64,7 +64,7 @@ namespace ASP {
             __w.Write(Language.Phrase("Delete"));
             __w.Write("&nbsp;");
             __w.Write(Language.Phrase("TblTypeTABLE"));
-            __w.Write(((AspNetMaker9_Travel_System_Centralized.cTable)(Users)).TableCaption);
+            __w.Write(Users.TableCaption);
             __w.Write("</p>\r\n<p class=\"aspnetmaker\"><a href=\"");
             __w.Write(Users.ReturnUrl);
             __w.Write("\">");
@@ -97,7 +97,7 @@ namespace ASP {
                 }
             }
             __w.Write("\r\n<table class=\"ewGrid\"><tr><td class=\"ewGridContent\">\r\n<div class=\"ewGridMiddlePanel\">\r\n<table cellspacing=\"0\" class=\"ewTable ewTableSeparate\">\r\n");
-            __w.Write(((AspNetMaker9_Travel_System_Centralized.cTable)(Users)).TableCustomInnerHtml);
+            __w.Write(Users.TableCustomInnerHtml);
             __w.Write("\r\n\t<thead>\r\n\t<tr class=\"ewTableHeader\">\r\n\t\t<td valign=\"top\">");
             __w.Write(Users.FullName.FldCaption);
             __w.Write("</td>\r\n\t\t<td valign=\"top\">");
@@ -122,16 +122,16 @@ namespace ASP {
                 
                 // Init row class and style
                 
-                ((AspNetMaker9_Travel_System_Centralized.cTable)(Users)).ResetAttrs();
+                Users.ResetAttrs();
                 
-                ((AspNetMaker9_Travel_System_Centralized.cTable)(Users)).RowType = EW_ROWTYPE_VIEW;
+                Users.RowType = EW_ROWTYPE_VIEW;
                 // Render row
                 
                 Users_delete.LoadRowValues(ref Users_delete.Recordset); // Load row values
                 
                 Users_delete.RenderRow();
                 __w.Write("\r\n\t<tr");
-                __w.Write(((AspNetMaker9_Travel_System_Centralized.cTable)(Users)).RowAttributes);
+                __w.Write(Users.RowAttributes);
                 __w.Write(">\r\n\t\t<td");
                 __w.Write(Users.FullName.CellAttributes);
                 __w.Write(">\r\n<div");
