@@ -310,8 +310,7 @@ public partial class WebsiteInfoSocialNetworkadd : AspNetMaker9_Travel_System_Ce
 			}
 
 			// Perform action based on action code
-			string sAction = WebsiteInfoSocialNetwork.CurrentAction;
-			switch (sAction) {
+			switch (WebsiteInfoSocialNetwork.CurrentAction) {
 				case "I":  // Blank record, no action required
 					break;
 				case "C":  // Copy an existing record

@@ -77,9 +77,8 @@ ClientContactType_delete.ValidateRequired = true; // uses JavaScript validation
 ");
 
             // Write hidden fields (for delete)
-            foreach (var key_loopVariable in ClientContactType_delete.RecKeys)
+            foreach (var key in ClientContactType_delete.RecKeys)
             {
-                var key = key_loopVariable;
                 string KeyvalueWrk;
                 if (global::Microsoft.VisualBasic.Information.@IsArray(RuntimeHelpers.GetObjectValue(key)))
                 {

@@ -83,22 +83,19 @@ namespace ASP {
                 __w.Write("\r\n<div class=\"ewGridUpperPanel\">\r\n");
                 if (((Operators.CompareString(CountryDictionary.CurrentAction, "gridadd", false) != 0) 
                             && (Operators.CompareString(CountryDictionary.CurrentAction, "gridedit", false) != 0))) {
-                    HtmlTextWriter writer1 = __w;
-                    writer1.Write("\r\n<form name=\"ewpagerform\" id=\"ewpagerform\" class=\"ewForm\">\r\n<table bord" +
+                    __w.Write("\r\n<form name=\"ewpagerform\" id=\"ewpagerform\" class=\"ewForm\">\r\n<table bord" +
                             "er=\"0\" cellspacing=\"0\" cellpadding=\"0\" class=\"ewPager\">\r\n\t<tr>\r\n\t\t<td>\r" +
                             "\n");
                     if ((CountryDictionary_list.Pager == null)) {
                         CountryDictionary_list.Pager = new AspNetMaker9_Travel_System_Centralized.cPrevNextPager(CountryDictionary_list.StartRec, CountryDictionary_list.DisplayRecs, CountryDictionary_list.TotalRecs);
                     }
                     if (Operators.ConditionalCompareObjectGreater(NewLateBinding.LateGet(CountryDictionary_list.Pager, null, "RecordCount", new object[0], null, null, null), 0, false)) {
-                        HtmlTextWriter writer2 = __w;
-                        writer2.Write("\r\n\t<table border=\"0\" cellspacing=\"0\" cellpadding=\"0\"><tr><td><span cla" +
+                        __w.Write("\r\n\t<table border=\"0\" cellspacing=\"0\" cellpadding=\"0\"><tr><td><span cla" +
                                 "ss=\"aspnetmaker\">");
                         __w.Write(Language.Phrase("Page"));
                         __w.Write("&nbsp;</span></td>\r\n<!--first page button-->\r\n\t");
                         if (Conversions.ToBoolean(NewLateBinding.LateGet(NewLateBinding.LateGet(CountryDictionary_list.Pager, null, "FirstButton", new object[0], null, null, null), null, "Enabled", new object[0], null, null, null))) {
-                            HtmlTextWriter writer3 = __w;
-                            writer3.Write("\r\n\t<td><a href=\"");
+                            __w.Write("\r\n\t<td><a href=\"");
                             __w.Write(CountryDictionary_list.PageUrl);
                             __w.Write("start=");
                             __w.Write(NewLateBinding.LateGet(NewLateBinding.LateGet(CountryDictionary_list.Pager, null, "FirstButton", new object[0], null, null, null), null, "Start", new object[0], null, null, null));
@@ -107,15 +104,13 @@ namespace ASP {
                             __w.Write("\" width=\"16\" height=\"16\" border=\"0\"></a></td>\r\n\t");
                         }
                         else {
-                            HtmlTextWriter writer4 = __w;
-                            writer4.Write("\r\n\t<td><img src=\"aspximages/firstdisab.gif\" alt=\"");
+                            __w.Write("\r\n\t<td><img src=\"aspximages/firstdisab.gif\" alt=\"");
                             __w.Write(Language.Phrase("PagerFirst"));
                             __w.Write("\" width=\"16\" height=\"16\" border=\"0\"></td>\r\n\t");
                         }
                         __w.Write("\r\n<!--previous page button-->\r\n\t");
                         if (Conversions.ToBoolean(NewLateBinding.LateGet(NewLateBinding.LateGet(CountryDictionary_list.Pager, null, "PrevButton", new object[0], null, null, null), null, "Enabled", new object[0], null, null, null))) {
-                            HtmlTextWriter writer5 = __w;
-                            writer5.Write("\r\n\t<td><a href=\"");
+                            __w.Write("\r\n\t<td><a href=\"");
                             __w.Write(CountryDictionary_list.PageUrl);
                             __w.Write("start=");
                             __w.Write(NewLateBinding.LateGet(NewLateBinding.LateGet(CountryDictionary_list.Pager, null, "PrevButton", new object[0], null, null, null), null, "Start", new object[0], null, null, null));
@@ -124,8 +119,7 @@ namespace ASP {
                             __w.Write("\" width=\"16\" height=\"16\" border=\"0\"></a></td>\r\n\t");
                         }
                         else {
-                            HtmlTextWriter writer6 = __w;
-                            writer6.Write("\r\n\t<td><img src=\"aspximages/prevdisab.gif\" alt=\"");
+                            __w.Write("\r\n\t<td><img src=\"aspximages/prevdisab.gif\" alt=\"");
                             __w.Write(Language.Phrase("PagerPrevious"));
                             __w.Write("\" width=\"16\" height=\"16\" border=\"0\"></td>\r\n\t");
                         }
@@ -137,8 +131,7 @@ namespace ASP {
                         __w.Write(NewLateBinding.LateGet(CountryDictionary_list.Pager, null, "CurrentPage", new object[0], null, null, null));
                         __w.Write("\" size=\"4\" /></td>\r\n<!--next page button-->\r\n\t");
                         if (Conversions.ToBoolean(NewLateBinding.LateGet(NewLateBinding.LateGet(CountryDictionary_list.Pager, null, "NextButton", new object[0], null, null, null), null, "Enabled", new object[0], null, null, null))) {
-                            HtmlTextWriter writer7 = __w;
-                            writer7.Write("\r\n\t<td><a href=\"");
+                            __w.Write("\r\n\t<td><a href=\"");
                             __w.Write(CountryDictionary_list.PageUrl);
                             __w.Write("start=");
                             __w.Write(NewLateBinding.LateGet(NewLateBinding.LateGet(CountryDictionary_list.Pager, null, "NextButton", new object[0], null, null, null), null, "Start", new object[0], null, null, null));
@@ -147,15 +140,13 @@ namespace ASP {
                             __w.Write("\" width=\"16\" height=\"16\" border=\"0\"></a></td>\r\n\t");
                         }
                         else {
-                            HtmlTextWriter writer8 = __w;
-                            writer8.Write("\r\n\t<td><img src=\"aspximages/nextdisab.gif\" alt=\"");
+                            __w.Write("\r\n\t<td><img src=\"aspximages/nextdisab.gif\" alt=\"");
                             __w.Write(Language.Phrase("PagerNext"));
                             __w.Write("\" width=\"16\" height=\"16\" border=\"0\"></td>\r\n\t");
                         }
                         __w.Write("\r\n<!--last page button-->\r\n\t");
                         if (Conversions.ToBoolean(NewLateBinding.LateGet(NewLateBinding.LateGet(CountryDictionary_list.Pager, null, "LastButton", new object[0], null, null, null), null, "Enabled", new object[0], null, null, null))) {
-                            HtmlTextWriter writer9 = __w;
-                            writer9.Write("\r\n\t<td><a href=\"");
+                            __w.Write("\r\n\t<td><a href=\"");
                             __w.Write(CountryDictionary_list.PageUrl);
                             __w.Write("start=");
                             __w.Write(NewLateBinding.LateGet(NewLateBinding.LateGet(CountryDictionary_list.Pager, null, "LastButton", new object[0], null, null, null), null, "Start", new object[0], null, null, null));
@@ -164,8 +155,7 @@ namespace ASP {
                             __w.Write("\" width=\"16\" height=\"16\" border=\"0\"></a></td>\t\r\n\t");
                         }
                         else {
-                            HtmlTextWriter writer10 = __w;
-                            writer10.Write("\r\n\t<td><img src=\"aspximages/lastdisab.gif\" alt=\"");
+                            __w.Write("\r\n\t<td><img src=\"aspximages/lastdisab.gif\" alt=\"");
                             __w.Write(Language.Phrase("PagerLast"));
                             __w.Write("\" width=\"16\" height=\"16\" border=\"0\"></td>\r\n\t");
                         }
@@ -191,29 +181,25 @@ namespace ASP {
                     else {
                         if (Security.CanList) {
                             if ((Operators.CompareString(CountryDictionary_list.SearchWhere, "0=101", false) == 0)) {
-                                HtmlTextWriter writer11 = __w;
-                                writer11.Write("\r\n\t<span class=\"aspnetmaker\">");
+                                __w.Write("\r\n\t<span class=\"aspnetmaker\">");
                                 __w.Write(Language.Phrase("EnterSearchCriteria"));
                                 __w.Write("</span>\r\n\t");
                             }
                             else {
-                                HtmlTextWriter writer12 = __w;
-                                writer12.Write("\r\n\t<span class=\"aspnetmaker\">");
+                                __w.Write("\r\n\t<span class=\"aspnetmaker\">");
                                 __w.Write(Language.Phrase("NoRecord"));
                                 __w.Write("</span>\r\n\t");
                             }
                         }
                         else {
-                            HtmlTextWriter writer13 = __w;
-                            writer13.Write("\r\n\t<span class=\"aspnetmaker\">");
+                            __w.Write("\r\n\t<span class=\"aspnetmaker\">");
                             __w.Write(Language.Phrase("NoPermission"));
                             __w.Write("</span>\r\n\t");
                         }
                     }
                     __w.Write("\r\n\t\t</td>\r\n");
                     if ((CountryDictionary_list.TotalRecs > 0)) {
-                        HtmlTextWriter writer14 = __w;
-                        writer14.Write("\r\n\t\t<td>&nbsp;&nbsp;&nbsp;&nbsp;</td>\r\n\t\t<td><table border=\"0\" cellspacing=\"" +
+                        __w.Write("\r\n\t\t<td>&nbsp;&nbsp;&nbsp;&nbsp;</td>\r\n\t\t<td><table border=\"0\" cellspacing=\"" +
                                 "0\" cellpadding=\"0\"><tr><td>");
                         __w.Write(Language.Phrase("RecordsPerPage"));
                         __w.Write("&nbsp;</td><td>\r\n<input type=\"hidden\" id=\"t\" name=\"t\" value=\"CountryDic" +
@@ -236,13 +222,11 @@ namespace ASP {
                         }
                         __w.Write(">100</option>\r\n</select></td></tr></table>\r\n\t\t</td>\r\n");
                     }
-                    HtmlTextWriter writer15 = __w;
-                    writer15.Write("\r\n\t</tr>\r\n</table>\r\n</form>\r\n");
+                    __w.Write("\r\n\t</tr>\r\n</table>\r\n</form>\r\n");
                 }
                 __w.Write("\r\n<div class=\"aspnetmaker\">\r\n");
                 if (Security.CanAdd) {
-                    HtmlTextWriter writer16 = __w;
-                    writer16.Write("\r\n<a class=\"ewGridLink\" href=\"");
+                    __w.Write("\r\n<a class=\"ewGridLink\" href=\"");
                     __w.Write(CountryDictionary_list.AddUrl);
                     __w.Write("\">");
                     __w.Write(Language.Phrase("AddLink"));
@@ -250,13 +234,11 @@ namespace ASP {
                 }
                 __w.Write("\r\n</div>\r\n</div>\r\n");
             }
-            HtmlTextWriter writer17 = __w;
-            writer17.Write("\r\n<form name=\"fCountryDictionarylist\" id=\"fCountryDictionarylist\" class=\"ewFor" +
+            __w.Write("\r\n<form name=\"fCountryDictionarylist\" id=\"fCountryDictionarylist\" class=\"ewFor" +
                     "m\" method=\"post\">\r\n<input type=\"hidden\" name=\"t\" id=\"t\" value=\"CountryDictionary" +
                     "\" />\r\n<div id=\"gmp_CountryDictionary\" class=\"ewGridMiddlePanel\">\r\n");
             if ((CountryDictionary_list.TotalRecs > 0)) {
-                HtmlTextWriter writer18 = __w;
-                writer18.Write("\r\n<table cellspacing=\"0\" data-rowhighlightclass=\"ewTableHighlightRow\" data-" +
+                __w.Write("\r\n<table cellspacing=\"0\" data-rowhighlightclass=\"ewTableHighlightRow\" data-" +
                         "rowselectclass=\"ewTableSelectRow\" data-roweditclass=\"ewTableEditRow\" class=\"ewTa" +
                         "ble ewTableSeparate\">\r\n");
                 __w.Write(CountryDictionary.TableCustomInnerHtml);
@@ -265,14 +247,12 @@ namespace ASP {
                 CountryDictionary_list.ListOptions.Render("header", "left");
                 if (CountryDictionary.CountryID.Visible) {
                     if ((Operators.CompareString(CountryDictionary.SortUrl(CountryDictionary.CountryID), "", false) == 0)) {
-                        HtmlTextWriter writer19 = __w;
-                        writer19.Write("\r\n\t\t<td>");
+                        __w.Write("\r\n\t\t<td>");
                         __w.Write(CountryDictionary.CountryID.FldCaption);
                         __w.Write("</td>\r\n\t");
                     }
                     else {
-                        HtmlTextWriter writer20 = __w;
-                        writer20.Write("\r\n\t\t<td><div class=\"ewPointer\" onmousedown=\"ew_Sort(event,\'");
+                        __w.Write("\r\n\t\t<td><div class=\"ewPointer\" onmousedown=\"ew_Sort(event,\'");
                         __w.Write(CountryDictionary.SortUrl(CountryDictionary.CountryID));
                         __w.Write("\',1);\">\r\n\t\t\t<table cellspacing=\"0\" class=\"ewTableHeaderBtn\"><thea" +
                                 "d><tr><td>");
@@ -292,14 +272,12 @@ namespace ASP {
                 }
                 if (CountryDictionary.zName.Visible) {
                     if ((Operators.CompareString(CountryDictionary.SortUrl(CountryDictionary.zName), "", false) == 0)) {
-                        HtmlTextWriter writer21 = __w;
-                        writer21.Write("\r\n\t\t<td>");
+                        __w.Write("\r\n\t\t<td>");
                         __w.Write(CountryDictionary.zName.FldCaption);
                         __w.Write("</td>\r\n\t");
                     }
                     else {
-                        HtmlTextWriter writer22 = __w;
-                        writer22.Write("\r\n\t\t<td><div class=\"ewPointer\" onmousedown=\"ew_Sort(event,\'");
+                        __w.Write("\r\n\t\t<td><div class=\"ewPointer\" onmousedown=\"ew_Sort(event,\'");
                         __w.Write(CountryDictionary.SortUrl(CountryDictionary.zName));
                         __w.Write("\',1);\">\r\n\t\t\t<table cellspacing=\"0\" class=\"ewTableHeaderBtn\"><thea" +
                                 "d><tr><td>");
@@ -319,14 +297,12 @@ namespace ASP {
                 }
                 if (CountryDictionary.Summary.Visible) {
                     if ((Operators.CompareString(CountryDictionary.SortUrl(CountryDictionary.Summary), "", false) == 0)) {
-                        HtmlTextWriter writer23 = __w;
-                        writer23.Write("\r\n\t\t<td>");
+                        __w.Write("\r\n\t\t<td>");
                         __w.Write(CountryDictionary.Summary.FldCaption);
                         __w.Write("</td>\r\n\t");
                     }
                     else {
-                        HtmlTextWriter writer24 = __w;
-                        writer24.Write("\r\n\t\t<td><div class=\"ewPointer\" onmousedown=\"ew_Sort(event,\'");
+                        __w.Write("\r\n\t\t<td><div class=\"ewPointer\" onmousedown=\"ew_Sort(event,\'");
                         __w.Write(CountryDictionary.SortUrl(CountryDictionary.Summary));
                         __w.Write("\',1);\">\r\n\t\t\t<table cellspacing=\"0\" class=\"ewTableHeaderBtn\"><thea" +
                                 "d><tr><td>");
@@ -346,14 +322,12 @@ namespace ASP {
                 }
                 if (CountryDictionary.Details.Visible) {
                     if ((Operators.CompareString(CountryDictionary.SortUrl(CountryDictionary.Details), "", false) == 0)) {
-                        HtmlTextWriter writer25 = __w;
-                        writer25.Write("\r\n\t\t<td>");
+                        __w.Write("\r\n\t\t<td>");
                         __w.Write(CountryDictionary.Details.FldCaption);
                         __w.Write("</td>\r\n\t");
                     }
                     else {
-                        HtmlTextWriter writer26 = __w;
-                        writer26.Write("\r\n\t\t<td><div class=\"ewPointer\" onmousedown=\"ew_Sort(event,\'");
+                        __w.Write("\r\n\t\t<td><div class=\"ewPointer\" onmousedown=\"ew_Sort(event,\'");
                         __w.Write(CountryDictionary.SortUrl(CountryDictionary.Details));
                         __w.Write("\',1);\">\r\n\t\t\t<table cellspacing=\"0\" class=\"ewTableHeaderBtn\"><thea" +
                                 "d><tr><td>");
@@ -373,14 +347,12 @@ namespace ASP {
                 }
                 if (CountryDictionary.LanguageID.Visible) {
                     if ((Operators.CompareString(CountryDictionary.SortUrl(CountryDictionary.LanguageID), "", false) == 0)) {
-                        HtmlTextWriter writer27 = __w;
-                        writer27.Write("\r\n\t\t<td>");
+                        __w.Write("\r\n\t\t<td>");
                         __w.Write(CountryDictionary.LanguageID.FldCaption);
                         __w.Write("</td>\r\n\t");
                     }
                     else {
-                        HtmlTextWriter writer28 = __w;
-                        writer28.Write("\r\n\t\t<td><div class=\"ewPointer\" onmousedown=\"ew_Sort(event,\'");
+                        __w.Write("\r\n\t\t<td><div class=\"ewPointer\" onmousedown=\"ew_Sort(event,\'");
                         __w.Write(CountryDictionary.SortUrl(CountryDictionary.LanguageID));
                         __w.Write("\',1);\">\r\n\t\t\t<table cellspacing=\"0\" class=\"ewTableHeaderBtn\"><thea" +
                                 "d><tr><td>");
@@ -400,14 +372,12 @@ namespace ASP {
                 }
                 if (CountryDictionary.UserID_Add.Visible) {
                     if ((Operators.CompareString(CountryDictionary.SortUrl(CountryDictionary.UserID_Add), "", false) == 0)) {
-                        HtmlTextWriter writer29 = __w;
-                        writer29.Write("\r\n\t\t<td>");
+                        __w.Write("\r\n\t\t<td>");
                         __w.Write(CountryDictionary.UserID_Add.FldCaption);
                         __w.Write("</td>\r\n\t");
                     }
                     else {
-                        HtmlTextWriter writer30 = __w;
-                        writer30.Write("\r\n\t\t<td><div class=\"ewPointer\" onmousedown=\"ew_Sort(event,\'");
+                        __w.Write("\r\n\t\t<td><div class=\"ewPointer\" onmousedown=\"ew_Sort(event,\'");
                         __w.Write(CountryDictionary.SortUrl(CountryDictionary.UserID_Add));
                         __w.Write("\',1);\">\r\n\t\t\t<table cellspacing=\"0\" class=\"ewTableHeaderBtn\"><thea" +
                                 "d><tr><td>");
@@ -427,14 +397,12 @@ namespace ASP {
                 }
                 if (CountryDictionary.Date_Add.Visible) {
                     if ((Operators.CompareString(CountryDictionary.SortUrl(CountryDictionary.Date_Add), "", false) == 0)) {
-                        HtmlTextWriter writer31 = __w;
-                        writer31.Write("\r\n\t\t<td>");
+                        __w.Write("\r\n\t\t<td>");
                         __w.Write(CountryDictionary.Date_Add.FldCaption);
                         __w.Write("</td>\r\n\t");
                     }
                     else {
-                        HtmlTextWriter writer32 = __w;
-                        writer32.Write("\r\n\t\t<td><div class=\"ewPointer\" onmousedown=\"ew_Sort(event,\'");
+                        __w.Write("\r\n\t\t<td><div class=\"ewPointer\" onmousedown=\"ew_Sort(event,\'");
                         __w.Write(CountryDictionary.SortUrl(CountryDictionary.Date_Add));
                         __w.Write("\',1);\">\r\n\t\t\t<table cellspacing=\"0\" class=\"ewTableHeaderBtn\"><thea" +
                                 "d><tr><td>");
@@ -454,14 +422,12 @@ namespace ASP {
                 }
                 if (CountryDictionary.UserID_Edit.Visible) {
                     if ((Operators.CompareString(CountryDictionary.SortUrl(CountryDictionary.UserID_Edit), "", false) == 0)) {
-                        HtmlTextWriter writer33 = __w;
-                        writer33.Write("\r\n\t\t<td>");
+                        __w.Write("\r\n\t\t<td>");
                         __w.Write(CountryDictionary.UserID_Edit.FldCaption);
                         __w.Write("</td>\r\n\t");
                     }
                     else {
-                        HtmlTextWriter writer34 = __w;
-                        writer34.Write("\r\n\t\t<td><div class=\"ewPointer\" onmousedown=\"ew_Sort(event,\'");
+                        __w.Write("\r\n\t\t<td><div class=\"ewPointer\" onmousedown=\"ew_Sort(event,\'");
                         __w.Write(CountryDictionary.SortUrl(CountryDictionary.UserID_Edit));
                         __w.Write("\',1);\">\r\n\t\t\t<table cellspacing=\"0\" class=\"ewTableHeaderBtn\"><thea" +
                                 "d><tr><td>");
@@ -481,14 +447,12 @@ namespace ASP {
                 }
                 if (CountryDictionary.Date_Edit.Visible) {
                     if ((Operators.CompareString(CountryDictionary.SortUrl(CountryDictionary.Date_Edit), "", false) == 0)) {
-                        HtmlTextWriter writer35 = __w;
-                        writer35.Write("\r\n\t\t<td>");
+                        __w.Write("\r\n\t\t<td>");
                         __w.Write(CountryDictionary.Date_Edit.FldCaption);
                         __w.Write("</td>\r\n\t");
                     }
                     else {
-                        HtmlTextWriter writer36 = __w;
-                        writer36.Write("\r\n\t\t<td><div class=\"ewPointer\" onmousedown=\"ew_Sort(event,\'");
+                        __w.Write("\r\n\t\t<td><div class=\"ewPointer\" onmousedown=\"ew_Sort(event,\'");
                         __w.Write(CountryDictionary.SortUrl(CountryDictionary.Date_Edit));
                         __w.Write("\',1);\">\r\n\t\t\t<table cellspacing=\"0\" class=\"ewTableHeaderBtn\"><thea" +
                                 "d><tr><td>");
@@ -664,37 +628,31 @@ namespace ASP {
                         __w.Write("\r\n\t</tr>\r\n");
                     }
                 }
-                HtmlTextWriter writer37 = __w;
-                writer37.Write("\r\n</tbody>\r\n</table>\r\n");
+                __w.Write("\r\n</tbody>\r\n</table>\r\n");
             }
-            HtmlTextWriter writer38 = __w;
-            writer38.Write("\r\n</div>\r\n</form>\r\n");
+            __w.Write("\r\n</div>\r\n</form>\r\n");
             if ((CountryDictionary_list.Recordset != null)) {
                 CountryDictionary_list.Recordset.Close();
                 CountryDictionary_list.Recordset.Dispose();
             }
             if ((CountryDictionary_list.TotalRecs > 0)) {
                 if (AspNetMaker9_Travel_System_Centralized.ew_Empty(CountryDictionary.Export)) {
-                    HtmlTextWriter writer39 = __w;
-                    writer39.Write("\r\n<div class=\"ewGridLowerPanel\">\r\n");
+                    __w.Write("\r\n<div class=\"ewGridLowerPanel\">\r\n");
                     if (((Operators.CompareString(CountryDictionary.CurrentAction, "gridadd", false) != 0) 
                                 && (Operators.CompareString(CountryDictionary.CurrentAction, "gridedit", false) != 0))) {
-                        HtmlTextWriter writer40 = __w;
-                        writer40.Write("\r\n<form name=\"ewpagerform\" id=\"ewpagerform\" class=\"ewForm\">\r\n<table bord" +
+                        __w.Write("\r\n<form name=\"ewpagerform\" id=\"ewpagerform\" class=\"ewForm\">\r\n<table bord" +
                                 "er=\"0\" cellspacing=\"0\" cellpadding=\"0\" class=\"ewPager\">\r\n\t<tr>\r\n\t\t<td>\r" +
                                 "\n");
                         if ((CountryDictionary_list.Pager == null)) {
                             CountryDictionary_list.Pager = new AspNetMaker9_Travel_System_Centralized.cPrevNextPager(CountryDictionary_list.StartRec, CountryDictionary_list.DisplayRecs, CountryDictionary_list.TotalRecs);
                         }
                         if (Operators.ConditionalCompareObjectGreater(NewLateBinding.LateGet(CountryDictionary_list.Pager, null, "RecordCount", new object[0], null, null, null), 0, false)) {
-                            HtmlTextWriter writer41 = __w;
-                            writer41.Write("\r\n\t<table border=\"0\" cellspacing=\"0\" cellpadding=\"0\"><tr><td><span cla" +
+                            __w.Write("\r\n\t<table border=\"0\" cellspacing=\"0\" cellpadding=\"0\"><tr><td><span cla" +
                                     "ss=\"aspnetmaker\">");
                             __w.Write(Language.Phrase("Page"));
                             __w.Write("&nbsp;</span></td>\r\n<!--first page button-->\r\n\t");
                             if (Conversions.ToBoolean(NewLateBinding.LateGet(NewLateBinding.LateGet(CountryDictionary_list.Pager, null, "FirstButton", new object[0], null, null, null), null, "Enabled", new object[0], null, null, null))) {
-                                HtmlTextWriter writer42 = __w;
-                                writer42.Write("\r\n\t<td><a href=\"");
+                                __w.Write("\r\n\t<td><a href=\"");
                                 __w.Write(CountryDictionary_list.PageUrl);
                                 __w.Write("start=");
                                 __w.Write(NewLateBinding.LateGet(NewLateBinding.LateGet(CountryDictionary_list.Pager, null, "FirstButton", new object[0], null, null, null), null, "Start", new object[0], null, null, null));
@@ -703,15 +661,13 @@ namespace ASP {
                                 __w.Write("\" width=\"16\" height=\"16\" border=\"0\"></a></td>\r\n\t");
                             }
                             else {
-                                HtmlTextWriter writer43 = __w;
-                                writer43.Write("\r\n\t<td><img src=\"aspximages/firstdisab.gif\" alt=\"");
+                                __w.Write("\r\n\t<td><img src=\"aspximages/firstdisab.gif\" alt=\"");
                                 __w.Write(Language.Phrase("PagerFirst"));
                                 __w.Write("\" width=\"16\" height=\"16\" border=\"0\"></td>\r\n\t");
                             }
                             __w.Write("\r\n<!--previous page button-->\r\n\t");
                             if (Conversions.ToBoolean(NewLateBinding.LateGet(NewLateBinding.LateGet(CountryDictionary_list.Pager, null, "PrevButton", new object[0], null, null, null), null, "Enabled", new object[0], null, null, null))) {
-                                HtmlTextWriter writer44 = __w;
-                                writer44.Write("\r\n\t<td><a href=\"");
+                                __w.Write("\r\n\t<td><a href=\"");
                                 __w.Write(CountryDictionary_list.PageUrl);
                                 __w.Write("start=");
                                 __w.Write(NewLateBinding.LateGet(NewLateBinding.LateGet(CountryDictionary_list.Pager, null, "PrevButton", new object[0], null, null, null), null, "Start", new object[0], null, null, null));
@@ -720,8 +676,7 @@ namespace ASP {
                                 __w.Write("\" width=\"16\" height=\"16\" border=\"0\"></a></td>\r\n\t");
                             }
                             else {
-                                HtmlTextWriter writer45 = __w;
-                                writer45.Write("\r\n\t<td><img src=\"aspximages/prevdisab.gif\" alt=\"");
+                                __w.Write("\r\n\t<td><img src=\"aspximages/prevdisab.gif\" alt=\"");
                                 __w.Write(Language.Phrase("PagerPrevious"));
                                 __w.Write("\" width=\"16\" height=\"16\" border=\"0\"></td>\r\n\t");
                             }
@@ -733,8 +688,7 @@ namespace ASP {
                             __w.Write(NewLateBinding.LateGet(CountryDictionary_list.Pager, null, "CurrentPage", new object[0], null, null, null));
                             __w.Write("\" size=\"4\" /></td>\r\n<!--next page button-->\r\n\t");
                             if (Conversions.ToBoolean(NewLateBinding.LateGet(NewLateBinding.LateGet(CountryDictionary_list.Pager, null, "NextButton", new object[0], null, null, null), null, "Enabled", new object[0], null, null, null))) {
-                                HtmlTextWriter writer46 = __w;
-                                writer46.Write("\r\n\t<td><a href=\"");
+                                __w.Write("\r\n\t<td><a href=\"");
                                 __w.Write(CountryDictionary_list.PageUrl);
                                 __w.Write("start=");
                                 __w.Write(NewLateBinding.LateGet(NewLateBinding.LateGet(CountryDictionary_list.Pager, null, "NextButton", new object[0], null, null, null), null, "Start", new object[0], null, null, null));
@@ -743,15 +697,13 @@ namespace ASP {
                                 __w.Write("\" width=\"16\" height=\"16\" border=\"0\"></a></td>\r\n\t");
                             }
                             else {
-                                HtmlTextWriter writer47 = __w;
-                                writer47.Write("\r\n\t<td><img src=\"aspximages/nextdisab.gif\" alt=\"");
+                                __w.Write("\r\n\t<td><img src=\"aspximages/nextdisab.gif\" alt=\"");
                                 __w.Write(Language.Phrase("PagerNext"));
                                 __w.Write("\" width=\"16\" height=\"16\" border=\"0\"></td>\r\n\t");
                             }
                             __w.Write("\r\n<!--last page button-->\r\n\t");
                             if (Conversions.ToBoolean(NewLateBinding.LateGet(NewLateBinding.LateGet(CountryDictionary_list.Pager, null, "LastButton", new object[0], null, null, null), null, "Enabled", new object[0], null, null, null))) {
-                                HtmlTextWriter writer48 = __w;
-                                writer48.Write("\r\n\t<td><a href=\"");
+                                __w.Write("\r\n\t<td><a href=\"");
                                 __w.Write(CountryDictionary_list.PageUrl);
                                 __w.Write("start=");
                                 __w.Write(NewLateBinding.LateGet(NewLateBinding.LateGet(CountryDictionary_list.Pager, null, "LastButton", new object[0], null, null, null), null, "Start", new object[0], null, null, null));
@@ -760,8 +712,7 @@ namespace ASP {
                                 __w.Write("\" width=\"16\" height=\"16\" border=\"0\"></a></td>\t\r\n\t");
                             }
                             else {
-                                HtmlTextWriter writer49 = __w;
-                                writer49.Write("\r\n\t<td><img src=\"aspximages/lastdisab.gif\" alt=\"");
+                                __w.Write("\r\n\t<td><img src=\"aspximages/lastdisab.gif\" alt=\"");
                                 __w.Write(Language.Phrase("PagerLast"));
                                 __w.Write("\" width=\"16\" height=\"16\" border=\"0\"></td>\r\n\t");
                             }
@@ -787,29 +738,25 @@ namespace ASP {
                         else {
                             if (Security.CanList) {
                                 if ((Operators.CompareString(CountryDictionary_list.SearchWhere, "0=101", false) == 0)) {
-                                    HtmlTextWriter writer50 = __w;
-                                    writer50.Write("\r\n\t<span class=\"aspnetmaker\">");
+                                    __w.Write("\r\n\t<span class=\"aspnetmaker\">");
                                     __w.Write(Language.Phrase("EnterSearchCriteria"));
                                     __w.Write("</span>\r\n\t");
                                 }
                                 else {
-                                    HtmlTextWriter writer51 = __w;
-                                    writer51.Write("\r\n\t<span class=\"aspnetmaker\">");
+                                    __w.Write("\r\n\t<span class=\"aspnetmaker\">");
                                     __w.Write(Language.Phrase("NoRecord"));
                                     __w.Write("</span>\r\n\t");
                                 }
                             }
                             else {
-                                HtmlTextWriter writer52 = __w;
-                                writer52.Write("\r\n\t<span class=\"aspnetmaker\">");
+                                __w.Write("\r\n\t<span class=\"aspnetmaker\">");
                                 __w.Write(Language.Phrase("NoPermission"));
                                 __w.Write("</span>\r\n\t");
                             }
                         }
                         __w.Write("\r\n\t\t</td>\r\n");
                         if ((CountryDictionary_list.TotalRecs > 0)) {
-                            HtmlTextWriter writer53 = __w;
-                            writer53.Write("\r\n\t\t<td>&nbsp;&nbsp;&nbsp;&nbsp;</td>\r\n\t\t<td><table border=\"0\" cellspacing=\"" +
+                            __w.Write("\r\n\t\t<td>&nbsp;&nbsp;&nbsp;&nbsp;</td>\r\n\t\t<td><table border=\"0\" cellspacing=\"" +
                                     "0\" cellpadding=\"0\"><tr><td>");
                             __w.Write(Language.Phrase("RecordsPerPage"));
                             __w.Write("&nbsp;</td><td>\r\n<input type=\"hidden\" id=\"t\" name=\"t\" value=\"CountryDic" +
@@ -832,24 +779,20 @@ namespace ASP {
                             }
                             __w.Write(">100</option>\r\n</select></td></tr></table>\r\n\t\t</td>\r\n");
                         }
-                        HtmlTextWriter writer54 = __w;
-                        writer54.Write("\r\n\t</tr>\r\n</table>\r\n</form>\r\n");
+                        __w.Write("\r\n\t</tr>\r\n</table>\r\n</form>\r\n");
                     }
                     __w.Write("\r\n<div class=\"aspnetmaker\">\r\n");
                     if (Security.CanAdd) {
-                        HtmlTextWriter writer55 = __w;
-                        writer55.Write("\r\n<a class=\"ewGridLink\" href=\"");
+                        __w.Write("\r\n<a class=\"ewGridLink\" href=\"");
                         __w.Write(CountryDictionary_list.AddUrl);
                         __w.Write("\">");
                         __w.Write(Language.Phrase("AddLink"));
                         __w.Write("</a>&nbsp;&nbsp;\r\n");
                     }
-                    HtmlTextWriter writer56 = __w;
-                    writer56.Write("\r\n</div>\r\n</div>\r\n");
+                    __w.Write("\r\n</div>\r\n</div>\r\n");
                 }
             }
-            HtmlTextWriter writer57 = __w;
-            writer57.Write("\r\n</td></tr></table>\r\n");
+            __w.Write("\r\n</td></tr></table>\r\n");
             if (((Operators.CompareString(CountryDictionary.Export, "", false) == 0) 
                         && (Operators.CompareString(CountryDictionary.CurrentAction, "", false) == 0))) {
             }

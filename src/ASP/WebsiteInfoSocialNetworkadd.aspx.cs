@@ -77,9 +77,8 @@ namespace ASP
                 emptywrk = true;
                 if (AspNetMaker9_Travel_System_Centralized.ew_IsArrayList(WebsiteInfoSocialNetwork.SocialNetworkID.EditValue)) {
                     alwrk = (System.Collections.ArrayList)WebsiteInfoSocialNetwork.SocialNetworkID.EditValue;
-                    int para = 0;
-                    int parb = checked(alwrk.Count - 1);
-                    for (int wrki = para; (wrki <= parb); wrki = (checked(wrki + 1)))
+                    int lastIndex = checked(alwrk.Count - 1);
+                    for (int wrki = 0; (wrki <= lastIndex); wrki = (checked(wrki + 1)))
                     {
                         odwrk = (System.Collections.Specialized.OrderedDictionary)alwrk[wrki];
                         if (AspNetMaker9_Travel_System_Centralized.ew_SameStr(odwrk[0], WebsiteInfoSocialNetwork.SocialNetworkID.CurrentValue)) {
