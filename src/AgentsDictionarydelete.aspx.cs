@@ -297,10 +297,10 @@ public partial class AgentsDictionarydelete : AspNetMaker9_Travel_System_Central
 
             // Load key parameters
             RecKeys = AgentsDictionary.GetRecordKeys(); // Load record keys
-            string sKey = AgentsDictionary.GetKeyFilter();
-            if (ew_Empty(sKey)) // Nothing to delete
+            string sFilter = AgentsDictionary.GetKeyFilter();
+            if (ew_Empty(sFilter)) // Nothing to delete
                 Page_Terminate("AgentsDictionarylist.aspx");
-            AgentsDictionary.CurrentFilter = sKey;
+            AgentsDictionary.CurrentFilter = sFilter;
 
             // Get action
             if (ew_Post("a_delete") != "")
@@ -402,18 +402,18 @@ public partial class AgentsDictionarydelete : AspNetMaker9_Travel_System_Central
                 return;
 
             // Get the field contents
-            System.Collections.Specialized.OrderedDictionary d = Conn.GetRow(ref dr);
+            System.Collections.Specialized.OrderedDictionary row = Conn.GetRow(ref dr);
             // Call Row_Selected event
 
-            AgentsDictionary.Row_Selected(ref d);
-            AgentsDictionary.DictionaryID.DbValue = d["DictionaryID"];
-            AgentsDictionary.AgentID.DbValue = d["AgentID"];
-            AgentsDictionary.LanguageID.DbValue = d["LanguageID"];
-            AgentsDictionary.AgentName.DbValue = d["AgentName"];
-            AgentsDictionary.UserID_Add.DbValue = d["UserID_Add"];
-            AgentsDictionary.Date_Add.DbValue = d["Date_Add"];
-            AgentsDictionary.UserID_Edit.DbValue = d["UserID_Edit"];
-            AgentsDictionary.Date_Edit.DbValue = d["Date_Edit"];
+            AgentsDictionary.Row_Selected(ref row);
+            AgentsDictionary.DictionaryID.DbValue = row["DictionaryID"];
+            AgentsDictionary.AgentID.DbValue = row["AgentID"];
+            AgentsDictionary.LanguageID.DbValue = row["LanguageID"];
+            AgentsDictionary.AgentName.DbValue = row["AgentName"];
+            AgentsDictionary.UserID_Add.DbValue = row["UserID_Add"];
+            AgentsDictionary.Date_Add.DbValue = row["Date_Add"];
+            AgentsDictionary.UserID_Edit.DbValue = row["UserID_Edit"];
+            AgentsDictionary.Date_Edit.DbValue = row["Date_Edit"];
         }
 
         //

@@ -399,11 +399,11 @@ public class ApplicationPhotoadd : AspNetMaker9_Travel_System_Centralized, IRequ
             // Get upload data
             int iOldIndex = ObjForm.Index;
             ObjForm.Index = 0;
-            bool bIsSelectAction = (ew_NotEmpty(ObjForm.GetValue("a_confirm")));
+            bool bConfirm = (ew_NotEmpty(ObjForm.GetValue("a_confirm")));
             ObjForm.Index = iOldIndex;
             ApplicationPhoto.Photo.Upload.Index = ObjForm.Index;
             ApplicationPhoto.Photo.Upload.RestoreDbFromSession();
-            if (bIsSelectAction)
+            if (bConfirm)
                 ApplicationPhoto.Photo.Upload.RestoreFromSession();
             else {
                 cFormObj Form = ObjForm;

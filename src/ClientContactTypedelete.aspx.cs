@@ -16,8 +16,8 @@ public class ClientContactTypedelete : AspNetMaker9_Travel_System_Centralized, S
     //
     protected void Page_Load(object sender, EventArgs e)
     {
-        AspNetMaker9_Travel_System_Centralized AspNetMaker9_Travel_System = this;
-        ClientContactType_delete = new cClientContactType_delete(ref AspNetMaker9_Travel_System);
+        AspNetMaker9_Travel_System_Centralized thisPage = this;
+        ClientContactType_delete = new cClientContactType_delete(ref thisPage);
         AspNetMaker9_Travel_System_Centralized.CurrentPage = ClientContactType_delete;
         ClientContactType_delete.Page_Init();
         Response.Buffer = true;

@@ -47,11 +47,11 @@ public partial class Cus_View_Usersedit {
 
 		// Show message
 		public void ShowMessage() {
-			string sMessage;
-			string sMessageWrk = Message;
-			Message_Showing(ref sMessageWrk, "");
-			if (ew_NotEmpty(sMessageWrk)) {
-				ew_Write("<p class=\"ewMessage\">" + sMessageWrk + "</p>");
+			string sErrorMessage;
+			string sMessage = Message;
+			Message_Showing(ref sMessage, "");
+			if (ew_NotEmpty(sMessage)) {
+				ew_Write("<p class=\"ewMessage\">" + sMessage + "</p>");
 				set_ew_Session("Travel_System_Centralized_Message", ""); // Clear message in Session
 			}
 			string sSuccessMessage = SuccessMessage;
@@ -60,10 +60,10 @@ public partial class Cus_View_Usersedit {
 				ew_Write("<p class=\"ewSuccessMessage\">" + sSuccessMessage + "</p>");
 				set_ew_Session("Travel_System_Centralized_Success_Message", ""); // Clear message in Session
 			}
-			sMessage = FailureMessage;
-			Message_Showing(ref sMessage, "failure");
-			if (ew_NotEmpty(sMessage)) {
-				ew_Write("<p class=\"ewErrorMessage\">" + sMessage + "</p>");
+			sErrorMessage = FailureMessage;
+			Message_Showing(ref sErrorMessage, "failure");
+			if (ew_NotEmpty(sErrorMessage)) {
+				ew_Write("<p class=\"ewErrorMessage\">" + sErrorMessage + "</p>");
 				set_ew_Session("Travel_System_Centralized_Failure_Message", ""); // Clear message in Session
 			}
 		}
@@ -539,13 +539,13 @@ string sReturnUrl;
 			bool functionReturnValue = false;
 			bool EditRow = false;
 			string sFilter;
-			System.Data.SqlClient.SqlDataReader rsold;
-			System.Data.SqlClient.SqlDataReader rsnew = null;
+			System.Data.SqlClient.SqlDataReader drChk;
+			System.Data.SqlClient.SqlDataReader drRowset = null;
 			string sSql;
-			rsold = null;
-			OrderedDictionary rs;
-			OrderedDictionary rsnew2 = null;
-			rs = new OrderedDictionary();
+			drChk = null;
+			OrderedDictionary rsnew;
+			OrderedDictionary rsold = null;
+			rsnew = new OrderedDictionary();
 			sFilter = Cus_View_Users.KeyFilter;
 
 			// Check for duplicate username
@@ -555,8 +555,8 @@ string sReturnUrl;
 				Cus_View_Users.CurrentFilter = sFilterChk;
 				string sSqlChk = Cus_View_Users.SQL;
 				try {
-					rsold = this.Conn.GetDataReader(sSqlChk);
-					if (rsold.Read()) {
+					drChk = this.Conn.GetDataReader(sSqlChk);
+					if (drChk.Read()) {
 						string sIdxErrMsg = this.Language.Phrase("DupIndex").Replace("%f", Cus_View_Users.Username.FldCaption);
 						sIdxErrMsg = sIdxErrMsg.Replace("%v", ew_HtmlEncode(Cus_View_Users.Username.CurrentValue));
 						this.FailureMessage = sIdxErrMsg;
@@ -567,9 +567,9 @@ string sReturnUrl;
 					this.FailureMessage = ex.Message;
 					return false;
 				} finally {
-					if (rsold != null) {
-						rsold.Close();
-						rsold.Dispose();
+					if (drChk != null) {
+						drChk.Close();
+						drChk.Dispose();
 					}
 				}
 			}
@@ -578,43 +578,43 @@ string sReturnUrl;
 			// Update current values
 			sSql = Cus_View_Users.SQL;
 			try {
-				rsnew = this.Conn.GetDataReader(sSql);
+				drRowset = this.Conn.GetDataReader(sSql);
 			}
 			catch (Exception ex) {
 				this.FailureMessage = ex.Message;
-				if (rsnew != null)
-					rsnew.Close();
+				if (drRowset != null)
+					drRowset.Close();
 				return false;
 			}
-			if (rsnew.Read() == false) {
-				rsnew.Close();
+			if (drRowset.Read() == false) {
+				drRowset.Close();
 				functionReturnValue = false; // Update Failed
 			}
 			else {
 
 				// Save old values
 				try {
-					rsnew2 = this.Conn.GetRow(ref rsnew);
-					Cus_View_Users.FullName.SetDbValue(ref rs, Cus_View_Users.FullName.CurrentValue, System.DBNull.Value, Cus_View_Users.FullName.ReadOnly); 
-					Cus_View_Users.JobTitle.SetDbValue(ref rs, Cus_View_Users.JobTitle.CurrentValue, System.DBNull.Value, Cus_View_Users.JobTitle.ReadOnly); 
-					Cus_View_Users.zEmail.SetDbValue(ref rs, Cus_View_Users.zEmail.CurrentValue, System.DBNull.Value, Cus_View_Users.zEmail.ReadOnly); 
-					Cus_View_Users.Mobile.SetDbValue(ref rs, Cus_View_Users.Mobile.CurrentValue, System.DBNull.Value, Cus_View_Users.Mobile.ReadOnly); 
-					Cus_View_Users.Username.SetDbValue(ref rs, Cus_View_Users.Username.CurrentValue, System.DBNull.Value, Cus_View_Users.Username.ReadOnly); 
-					Cus_View_Users.Password.SetDbValue(ref rs, Cus_View_Users.Password.CurrentValue, System.DBNull.Value, Cus_View_Users.Password.ReadOnly); 
+					rsold = this.Conn.GetRow(ref drRowset);
+					Cus_View_Users.FullName.SetDbValue(ref rsnew, Cus_View_Users.FullName.CurrentValue, System.DBNull.Value, Cus_View_Users.FullName.ReadOnly); 
+					Cus_View_Users.JobTitle.SetDbValue(ref rsnew, Cus_View_Users.JobTitle.CurrentValue, System.DBNull.Value, Cus_View_Users.JobTitle.ReadOnly); 
+					Cus_View_Users.zEmail.SetDbValue(ref rsnew, Cus_View_Users.zEmail.CurrentValue, System.DBNull.Value, Cus_View_Users.zEmail.ReadOnly); 
+					Cus_View_Users.Mobile.SetDbValue(ref rsnew, Cus_View_Users.Mobile.CurrentValue, System.DBNull.Value, Cus_View_Users.Mobile.ReadOnly); 
+					Cus_View_Users.Username.SetDbValue(ref rsnew, Cus_View_Users.Username.CurrentValue, System.DBNull.Value, Cus_View_Users.Username.ReadOnly); 
+					Cus_View_Users.Password.SetDbValue(ref rsnew, Cus_View_Users.Password.CurrentValue, System.DBNull.Value, Cus_View_Users.Password.ReadOnly); 
 				}
 				catch (Exception ex) {
 					this.FailureMessage = ex.Message;
-					rsnew.Close();
+					drRowset.Close();
 					return false;
 				}
-				rsnew.Close();
+				drRowset.Close();
 
 				// Call Row Updating event
-				bool bUpdateRow = Cus_View_Users.Row_Updating(rsnew2, ref rs);
+				bool bUpdateRow = Cus_View_Users.Row_Updating(rsold, ref rsnew);
 				if (bUpdateRow) {
 					try {
-						if (rs.Count > 0) {
-							EditRow = Cus_View_Users.Update(ref rs)>0; // Update
+						if (rsnew.Count > 0) {
+							EditRow = Cus_View_Users.Update(ref rsnew)>0; // Update
 						} else {
 							EditRow = true;
 						}
@@ -635,7 +635,7 @@ string sReturnUrl;
 				if (EditRow) { // Update Successful
 
 					// Call Row Updated event
-					Cus_View_Users.Row_Updated(rsnew2, rs);
+					Cus_View_Users.Row_Updated(rsold, rsnew);
 				}
 				functionReturnValue = EditRow;
 			}

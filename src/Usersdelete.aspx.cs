@@ -232,8 +232,8 @@ public partial class Usersdelete : AspNetMaker9_Travel_System_Centralized {
             ParentPage.Page_Unloaded();
 
             // Global Page Unloaded event (if any)
-            string sPageUrl = url;
-            Page_Redirecting(ref sPageUrl);
+            string sRedirectUrl = url;
+            Page_Redirecting(ref sRedirectUrl);
 
             // Close connection
             Conn.Dispose();
@@ -245,9 +245,9 @@ public partial class Usersdelete : AspNetMaker9_Travel_System_Centralized {
             #endregion
 
             // Go to URL if specified
-            if (ew_NotEmpty(sPageUrl)){
+            if (ew_NotEmpty(sRedirectUrl)){
                 HttpContext.Current.Response.Clear();
-                HttpContext.Current.Response.Redirect(sPageUrl);
+                HttpContext.Current.Response.Redirect(sRedirectUrl);
             }
         }
 

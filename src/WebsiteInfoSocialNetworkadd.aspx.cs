@@ -348,11 +348,11 @@ public partial class WebsiteInfoSocialNetworkadd : AspNetMaker9_Travel_System_Ce
 		public void GetUploadFiles()
 		{
 			int i;
-			bool gotKey = false;
+			bool bConfirm = false;
 
 			// Get upload data
 			i = ObjForm.Index; ObjForm.Index = 0;
-			gotKey = ew_NotEmpty(ObjForm.GetValue("a_confirm"));
+			bConfirm = ew_NotEmpty(ObjForm.GetValue("a_confirm"));
 			ObjForm.Index = i;
 		}
 		#region  -- Functions for add page --

@@ -107,14 +107,14 @@ AgentsDictionary_delete.ShowMessage();
 
 #line 71 "C:\E-Project VB\AspNetMaker9_Travel_System_Centralized\admin\AgentsDictionarydelete.aspx"
 foreach (var key in AgentsDictionary_delete.RecKeys) {
-	string sKeyName = Microsoft.VisualBasic.Information.IsArray(key) ? String.Join(",", (string[])key) : Convert.ToString(key);
+	string keyValue = Microsoft.VisualBasic.Information.IsArray(key) ? String.Join(",", (string[])key) : Convert.ToString(key);
 
 #line default
 #line hidden
             __w.Write("\r\n<input type=\"hidden\" name=\"key_m\" id=\"key_m\" value=\"");
 
 #line 73 "C:\E-Project VB\AspNetMaker9_Travel_System_Centralized\admin\AgentsDictionarydelete.aspx"
-__w.Write(AspNetMaker9_Travel_System_Centralized.ew_HtmlEncode(sKeyName)); 
+__w.Write(AspNetMaker9_Travel_System_Centralized.ew_HtmlEncode(keyValue)); 
 
 #line default
 #line hidden

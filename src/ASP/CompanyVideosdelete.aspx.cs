@@ -61,13 +61,13 @@ namespace ASP {
             @__w.Write("\r\n<form method=\"post\">\r\n<p />\r\n<input type=\"hidden\" name=\"t\" id=\"t\" value=\"" +
                     "CompanyVideos\" />\r\n<input type=\"hidden\" name=\"a_delete\" id=\"a_delete\" value=\"D\" />\r" +
                     "\n");
-            foreach (object RecKey__loopVar0 in CompanyVideos_delete.RecKeys) {
+            foreach (object RecKey in CompanyVideos_delete.RecKeys) {
                 string KeyValue = default(string);
-                if (Microsoft.VisualBasic.Information.IsArray(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(RecKey__loopVar0))) {
-                    KeyValue = string.Join(",", ((string[])(RecKey__loopVar0)));
+                if (Microsoft.VisualBasic.Information.IsArray(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(RecKey))) {
+                    KeyValue = string.Join(",", ((string[])(RecKey)));
                 }
                 else {
-                    KeyValue = System.Convert.ToString(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(RecKey__loopVar0));
+                    KeyValue = System.Convert.ToString(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(RecKey));
                 }
                 @__w.Write("\r\n<input type=\"hidden\" name=\"key_m\" id=\"key_m\" value=\"");
                 @__w.Write(AspNetMaker9_Travel_System_Centralized.ew_HtmlEncode(KeyValue));

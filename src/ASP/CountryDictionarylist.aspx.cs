@@ -504,11 +504,11 @@ namespace ASP {
                 CountryDictionary.ResetAttrs();
                 CountryDictionary_list.RenderRow();
                 CountryDictionary_list.RowCnt = 0;
-                bool continueFlag = false;
+                bool bEof = false;
                 while ((CountryDictionary_list.RecCnt < CountryDictionary_list.StopRec)) {
                     if ((Operators.CompareString(CountryDictionary.CurrentAction, "gridadd", false) != 0)) {
-                        if ((continueFlag == false)) {
-                            continueFlag = !CountryDictionary_list.Recordset.Read();
+                        if ((bEof == false)) {
+                            bEof = !CountryDictionary_list.Recordset.Read();
                         }
                     }
                     CountryDictionary_list.RecCnt = (CountryDictionary_list.RecCnt + 1);
