@@ -70,12 +70,6 @@ public class ApplicationPhotoadd : AspNetMaker9_Travel_System_Centralized, IRequ
     /// Page class for ApplicationPhotoadd
     /// </summary>
     public class cApplicationPhoto_add : AspNetMakerPage, IDisposable {
-        private const int RowTypeView = 1;
-        private const int RowTypeAdd = 2;
-        private const int RowTypeEdit = 3;
-        private const int RowTypeSearch = 4;
-        private const int RowTypeAggregateInit = 6;
-
         private ArrayList RsWrk;
         private DbDataReader drWrk;
         private string sSqlWrk;
@@ -385,7 +379,7 @@ public class ApplicationPhotoadd : AspNetMaker9_Travel_System_Centralized, IRequ
             }
 
             // Render row
-            ApplicationPhoto.RowType = RowTypeAdd; // Render add type
+            ApplicationPhoto.RowType = EW_ROWTYPE_ADD; // Render add type
             ApplicationPhoto.ResetAttrs();
             RenderRow();
         }
@@ -582,7 +576,7 @@ public class ApplicationPhotoadd : AspNetMaker9_Travel_System_Centralized, IRequ
             ApplicationPhoto.Row_Rendering();
 
             // View row
-            if (ApplicationPhoto.RowType == RowTypeView) {
+            if (ApplicationPhoto.RowType == EW_ROWTYPE_VIEW) {
 
                 // ApplicationID
                 if (ew_NotEmpty(ApplicationPhoto.ApplicationID.CurrentValue)) {
@@ -736,7 +730,7 @@ public class ApplicationPhotoadd : AspNetMaker9_Travel_System_Centralized, IRequ
                 ApplicationPhoto.Date_Add.LinkCustomAttributes = "";
                 ApplicationPhoto.Date_Add.HrefValue = "";
                 ApplicationPhoto.Date_Add.TooltipValue = "";
-            } else if (ApplicationPhoto.RowType == RowTypeAdd) { // Add row
+            } else if (ApplicationPhoto.RowType == EW_ROWTYPE_ADD) { // Add row
 
                 // ApplicationID
                 ApplicationPhoto.ApplicationID.EditCustomAttributes = "";
@@ -849,11 +843,11 @@ public class ApplicationPhotoadd : AspNetMaker9_Travel_System_Centralized, IRequ
             }
 
             // Set up field titles
-            if (ApplicationPhoto.RowType == RowTypeAdd || ApplicationPhoto.RowType == RowTypeEdit || ApplicationPhoto.RowType == RowTypeSearch)
+            if (ApplicationPhoto.RowType == EW_ROWTYPE_ADD || ApplicationPhoto.RowType == EW_ROWTYPE_EDIT || ApplicationPhoto.RowType == EW_ROWTYPE_SEARCH)
                 ApplicationPhoto.SetupFieldTitles();
 
             // Call Row Rendered event
-            if (ApplicationPhoto.RowType != RowTypeAggregateInit)
+            if (ApplicationPhoto.RowType != EW_ROWTYPE_AGGREGATEINIT)
                 ApplicationPhoto.Row_Rendered();
         }
         //
